@@ -1,0 +1,34 @@
+namespace Ecf.DGII.Ncf43 {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ECFItemCodigosItem {
+        private string _tipoCodigo;
+        private string _codigoItem;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TipoCodigo {
+            get {
+                return this._tipoCodigo;
+            }
+            set {
+                this._tipoCodigo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CodigoItem {
+            get {
+                return this._codigoItem;
+            }
+            set {
+                this._codigoItem = value;
+            }
+        }
+    }
+}

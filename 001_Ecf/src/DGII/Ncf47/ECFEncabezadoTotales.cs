@@ -1,0 +1,105 @@
+namespace Ecf.DGII.Ncf47
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ECFEncabezadoTotales {
+        
+        private decimal _montoExento;
+        
+        private decimal _montoTotal;
+
+        private decimal _montoPeriodo;
+
+        private decimal _saldoAnterior;
+
+        private decimal _montoAvancePago;
+
+        private decimal _valorPagar;
+
+        private decimal _totalISRRetencion;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal MontoExento {
+            get {
+                return this._montoExento;
+            }
+            set {
+                this._montoExento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal MontoTotal {
+            get {
+                return this._montoTotal;
+            }
+            set {
+                this._montoTotal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal MontoPeriodo {
+            get {
+                return this._montoPeriodo;
+            }
+            set {
+                this._montoPeriodo = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal SaldoAnterior {
+            get {
+                return this._saldoAnterior;
+            }
+            set {
+                this._saldoAnterior = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal MontoAvancePago {
+            get {
+                return this._montoAvancePago;
+            }
+            set {
+                this._montoAvancePago = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal ValorPagar {
+            get {
+                return this._valorPagar;
+            }
+            set {
+                this._valorPagar = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal TotalISRRetencion {
+            get {
+                return this._totalISRRetencion;
+            }
+            set {
+                this._totalISRRetencion = value;
+            }
+        }
+
+        public bool ShouldSerializeMontoPeriodo() { decimal value = MontoPeriodo; return value > 0; }
+
+        public bool ShouldSerializeSaldoAnterior() { decimal value = SaldoAnterior; return value > 0; }
+
+        public bool ShouldSerializeMontoAvancePago() { decimal value = MontoAvancePago; return value > 0; }
+
+        public bool ShouldSerializeValorPagar() { decimal value = ValorPagar; return value > 0; }
+    }
+}

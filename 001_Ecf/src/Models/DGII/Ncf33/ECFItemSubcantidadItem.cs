@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Ecf.Models.DGII.Ncf33;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class ECFItemSubcantidadItem {
+    
+    private decimal _subcantidad;
+    
+    private UnidadMedidaType _codigoSubcantidad;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public decimal Subcantidad {
+        get {
+            return this._subcantidad;
+        }
+        set {
+            this._subcantidad = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public UnidadMedidaType CodigoSubcantidad {
+        get {
+            return this._codigoSubcantidad;
+        }
+        set {
+            this._codigoSubcantidad = value;
+        }
+    }
+}

@@ -1,0 +1,153 @@
+namespace Ecf.Models.DGII.Ncf46
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public class ECF
+    {
+
+        private ECFEncabezado _encabezado;
+
+        private System.Collections.Generic.List<ECFItem> _detallesItems;
+
+        private System.Collections.Generic.List<ECFSubtotal> _subtotales;
+
+        private System.Collections.Generic.List<ECFDescuentoORecargo> _descuentosORecargos;
+
+        private System.Collections.Generic.List<ECFPagina> _paginacion;
+
+        private ECFInformacionReferencia _informacionReferencia;
+
+        private string _fechaHoraFirma;
+
+        private System.Xml.XmlElement _any;
+
+        public ECF()
+        {
+            this._subtotales = new System.Collections.Generic.List<ECFSubtotal>();
+            this._detallesItems = new System.Collections.Generic.List<ECFItem>();
+            this._encabezado = new ECFEncabezado();
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ECFEncabezado Encabezado
+        {
+            get
+            {
+                return this._encabezado;
+            }
+            set
+            {
+                this._encabezado = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Item", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public System.Collections.Generic.List<ECFItem> DetallesItems
+        {
+            get
+            {
+                return this._detallesItems;
+            }
+            set
+            {
+                this._detallesItems = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Subtotal", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public System.Collections.Generic.List<ECFSubtotal> Subtotales
+        {
+            get
+            {
+                return this._subtotales;
+            }
+            set
+            {
+                this._subtotales = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DescuentoORecargo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public System.Collections.Generic.List<ECFDescuentoORecargo> DescuentosORecargos
+        {
+            get
+            {
+                return this._descuentosORecargos;
+            }
+            set
+            {
+                this._descuentosORecargos = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Pagina", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+        public System.Collections.Generic.List<ECFPagina> Paginacion
+        {
+            get
+            {
+                return this._paginacion;
+            }
+            set
+            {
+                this._paginacion = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ECFInformacionReferencia InformacionReferencia
+        {
+            get
+            {
+                return this._informacionReferencia;
+            }
+            set
+            {
+                this._informacionReferencia = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string FechaHoraFirma
+        {
+            get
+            {
+                return this._fechaHoraFirma;
+            }
+            set
+            {
+                this._fechaHoraFirma = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement Any
+        {
+            get
+            {
+                return this._any;
+            }
+            set
+            {
+                this._any = value;
+            }
+        }
+
+        public bool ShouldSerializeSubtotales() => Subtotales != null && Subtotales.Count > 0;
+
+        public bool ShouldSerializeDescuentosORecargos() => DescuentosORecargos != null && DescuentosORecargos.Count > 0;
+
+        public bool ShouldSerializePaginacion() => Paginacion != null && Paginacion.Count > 0;
+
+        public bool ShouldSerializeInformacionReferencia() => InformacionReferencia != null;
+    }
+}
