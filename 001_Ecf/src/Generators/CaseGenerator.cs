@@ -55,13 +55,14 @@ public class CaseGenerator(string rncEmisor)
             [
                 new CertDetalle
                 {
-                    // 15 × 400 = 6000, and 18% of it is the 1080 of ITBIS on this line.
+                    // 15 × 400 = 6000, and 18% of it is the 1080 of ITBIS on this line. Special
+                    // regime (E44) and export (E46) documents carry no ITBIS.
                     Id = Guid.NewGuid(),
                     IndicadorFacturacion = "1",
                     IndicadorBienOServicio = "1",
                     Cantidad = 15.00M,
                     Descuento = 0M,
-                    MontoItbis1 = 1080.00M,
+                    MontoItbis1 = ecfNum[1..3] is "44" or "46" ? 0M : 1080.00M,
                     Unidad = "31",
                     Precio = 400.00M,
                     ProductoId = "ITM",

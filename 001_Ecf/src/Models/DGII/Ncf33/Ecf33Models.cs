@@ -24,7 +24,7 @@ namespace Ecf.Models.DGII.Ncf33
 
         private System.Collections.Generic.List<Ncf34.ECFPagina> _paginacion;
     
-        private Ncf34.ECFInformacionReferencia _informacionReferencia;
+        private ECFInformacionReferencia _informacionReferencia;
     
         private string _fechaHoraFirma;
     
@@ -97,7 +97,7 @@ namespace Ecf.Models.DGII.Ncf33
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Ncf34.ECFInformacionReferencia InformacionReferencia {
+        public ECFInformacionReferencia InformacionReferencia {
             get {
                 return this._informacionReferencia;
             }
