@@ -277,7 +277,8 @@ public static class DgiiStandIn
             return null;
         }
 
-        var doc = new XmlDocument { PreserveWhitespace = true };
+        // Whitespace between elements is dropped, as the client posts the signed seed indented.
+        var doc = new XmlDocument { PreserveWhitespace = false };
         try
         {
             await using var stream = file.OpenReadStream();

@@ -2,6 +2,7 @@ using Ecf.DGII;
 using Ecf.DGII.ACECF;
 using Ecf.Models;
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace Ecf.EcfHelper;
@@ -31,12 +32,16 @@ public class AcEcfHelper : NcfHelperBase
             RncEmisor = docs.SelectSingleNode("//RNCEmisor")?.InnerText ?? string.Empty,
             Ncf = docs.SelectSingleNode("//eNCF")?.InnerText ?? string.Empty,
             Estado = docs.SelectSingleNode("//Estado")?.InnerText ?? string.Empty,
-            FechaHoraAprobacion = DateTime.Parse(docs.SelectSingleNode("//FechaHoraAprobacionComercial")?.InnerText ?? "01-01-2000"),
+            FechaHoraAprobacion = ParseFecha(docs.SelectSingleNode("//FechaHoraAprobacionComercial")?.InnerText ?? "01-01-2000"),
             MotivoRechazo = docs.SelectSingleNode("//DetalleMotivoRechazo")?.InnerText ?? string.Empty,
-            Fecha = DateTime.Parse(docs.SelectSingleNode("//FechaEmision")?.InnerText ?? "01-01-2000"),
-            Total = decimal.Parse(docs.SelectSingleNode("//MontoTotal")?.InnerText ?? "0")
+            Fecha = ParseFecha(docs.SelectSingleNode("//FechaEmision")?.InnerText ?? "01-01-2000"),
+            Total = decimal.Parse(docs.SelectSingleNode("//MontoTotal")?.InnerText ?? "0", CultureInfo.InvariantCulture)
         };
     }
+
+    // The e-CF writes its dates as dd-MM-yyyy (with HH:mm:ss for date-times), whatever the culture.
+    private static DateTime ParseFecha(string fecha) => DateTime.ParseExact(fecha,
+        ["dd-MM-yyyy HH:mm:ss", DateFormatString], CultureInfo.InvariantCulture, DateTimeStyles.None);
 
     protected static Ecf.DGII.ACECF.ACECF ToACECF(AprobacionComercial dto)
     {

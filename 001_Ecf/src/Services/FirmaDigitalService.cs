@@ -1947,7 +1947,8 @@ namespace Ecf.Services
 
             var filename = rnc + ncf + ".xml";
             var path = await _fileStorage.SaveXmlAsync(document, GetEcfFolder(ncf, signedAt), filename);
-            var login = await ObtenerYFirmarSemilla();
+            // Kept as the instance's last login, as the other sends do, so ConsultarNcf can follow.
+            var login = auth = await ObtenerYFirmarSemilla();
             var operation = await DoSendEcf(document, endpoint, filename, login.Token);
             // An empty success body is read as "{}" and yields a response with default fields. The
             // overrides below then fill it in.
