@@ -17,13 +17,6 @@ public class DgiiJobsTests(StandIn standIn)
 
     private static string Ncf(string tipo) => $"E{tipo}{Random.Shared.NextInt64(1, 9_999_999_999):D10}";
 
-    private static XmlDocument Load(string xml)
-    {
-        var document = new XmlDocument { PreserveWhitespace = true };
-        document.LoadXml(xml);
-        return document;
-    }
-
     [Fact]
     public async Task LogsInWithASignedSeedAndReusesTheToken()
     {
@@ -190,7 +183,7 @@ public class DgiiJobsTests(StandIn standIn)
     public void BuildsTheQrLinkAndChecksTheSchema()
     {
         var service = standIn.Service();
-        var signed = Load((string)Sample.RunSigner(Sample.Request("31")).Answer["aggregate"]!["signedXml"]!);
+        var signed = Sample.Load((string)Sample.RunSigner(Sample.Request("31")).Answer["aggregate"]!["signedXml"]!);
         var code = signed.GetElementsByTagName("SignatureValue")[0]!.InnerText[..6];
 
         Assert.Equal("https://ecf.dgii.gov.do/testecf/ConsultaTimbre?RncEmisor=101000001&RncComprador=401000002" +
@@ -199,8 +192,8 @@ public class DgiiJobsTests(StandIn standIn)
             service.BuildQrFromSignedXml(signed));
         FirmaDigitalService.ValidarContraXsd(signed, Sample.Xsd("eCF31"));
 
-        var outsideCatalog = Load(signed.OuterXml.Replace("<TipoeCF>31</TipoeCF>", "<TipoeCF>99</TipoeCF>"));
-        var withoutNumber = Load(signed.OuterXml.Replace("<eNCF>E310000000001</eNCF>", ""));
+        var outsideCatalog = Sample.Load(signed.OuterXml.Replace("<TipoeCF>31</TipoeCF>", "<TipoeCF>99</TipoeCF>"));
+        var withoutNumber = Sample.Load(signed.OuterXml.Replace("<eNCF>E310000000001</eNCF>", ""));
         Assert.Throws<System.Xml.Schema.XmlSchemaValidationException>(() =>
             FirmaDigitalService.ValidarContraXsd(outsideCatalog, Sample.Xsd("eCF31")));
         Assert.Throws<System.Xml.Schema.XmlSchemaValidationException>(() =>

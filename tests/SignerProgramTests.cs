@@ -7,13 +7,6 @@ namespace Ecf.Tests;
 /// <summary>P1–P3: the signing program run with one request, its JSON answer read back.</summary>
 public class SignerProgramTests
 {
-    private static XmlDocument Load(string xml)
-    {
-        var document = new XmlDocument { PreserveWhitespace = true };
-        document.LoadXml(xml);
-        return document;
-    }
-
     [Theory]
     [InlineData("31")]
     [InlineData("44")]
@@ -26,7 +19,7 @@ public class SignerProgramTests
         Assert.Equal(0, exitCode);
         var signed = (string)answer["aggregate"]!["signedXml"]!;
         Assert.True(Sample.SignatureVerifies(signed));
-        FirmaDigitalService.ValidarContraXsd(Load(signed), Sample.Xsd("eCF" + tipo));
+        FirmaDigitalService.ValidarContraXsd(Sample.Load(signed), Sample.Xsd("eCF" + tipo));
         Assert.Null(answer["aggregate"]!["fullSignedXml"]);
         Assert.Equal(64, ((string)answer["aggregate"]!["hash"]!).Length);
         var code = (string)answer["metadata"]!["codigoSeguridadEcf"]!;
@@ -44,8 +37,8 @@ public class SignerProgramTests
         var (exitCode, answer) = Sample.RunSigner(Sample.Request("32"));
 
         Assert.Equal(0, exitCode);
-        var summary = Load((string)answer["aggregate"]!["signedXml"]!);
-        var full = Load((string)answer["aggregate"]!["fullSignedXml"]!);
+        var summary = Sample.Load((string)answer["aggregate"]!["signedXml"]!);
+        var full = Sample.Load((string)answer["aggregate"]!["fullSignedXml"]!);
         Assert.Equal("RFCE", summary.DocumentElement!.Name);
         Assert.Equal("ECF", full.DocumentElement!.Name);
         FirmaDigitalService.ValidarContraXsd(summary, Sample.Xsd("RFCE32"));
@@ -64,7 +57,7 @@ public class SignerProgramTests
         var (exitCode, answer) = Sample.RunSigner(Sample.Request("32", 424));
 
         Assert.Equal(0, exitCode);
-        var signed = Load((string)answer["aggregate"]!["signedXml"]!);
+        var signed = Sample.Load((string)answer["aggregate"]!["signedXml"]!);
         Assert.Equal("ECF", signed.DocumentElement!.Name);
         FirmaDigitalService.ValidarContraXsd(signed, Sample.Xsd("eCF32"));
         Assert.Null(answer["aggregate"]!["fullSignedXml"]);

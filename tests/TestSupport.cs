@@ -73,10 +73,16 @@ public static class Sample
         return (process.ExitCode, JsonNode.Parse(output)!.AsObject());
     }
 
-    public static bool SignatureVerifies(string xml)
+    public static XmlDocument Load(string xml)
     {
         var document = new XmlDocument { PreserveWhitespace = true };
         document.LoadXml(xml);
+        return document;
+    }
+
+    public static bool SignatureVerifies(string xml)
+    {
+        var document = Load(xml);
         var signed = new SignedXml(document);
         signed.LoadXml((XmlElement)document.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]!);
         return signed.CheckSignature();

@@ -34,11 +34,15 @@ public static class DgiiStandIn
 
         app.MapGet("/autenticacion/api/autenticacion/Semilla", () => Seed(state));
         app.MapPost("/autenticacion/api/autenticacion/ValidarSemilla", (HttpRequest request) => ValidateSeedAsync(request, state));
-        app.MapPost("/recepcion/api/facturaselectronicas", (HttpRequest request) => ReceiveAsync(request, state, summary: false));
-        app.MapPost("/recepcionfc/api/recepcion/ecf", (HttpRequest request) => ReceiveAsync(request, state, summary: true));
-        app.MapGet("/consultaresultado/api/consultas/estado", (HttpRequest request) => TrackState(request, state));
-        app.MapGet("/consultatrackids/api/trackids/consulta", (HttpRequest request) => TrackIds(request, state));
-        app.MapGet("/consultaestado/api/consultas/estado", (HttpRequest request) => DocumentState(request, state));
+
+        // Reception and queries need a bearer token this instance issued.
+        var secured = app.MapGroup("").AddEndpointFilter((context, next) =>
+            IsAuthorized(context.HttpContext.Request, state) ? next(context) : ValueTask.FromResult<object?>(Results.Unauthorized()));
+        secured.MapPost("/recepcion/api/facturaselectronicas", (HttpRequest request) => ReceiveAsync(request, state, summary: false));
+        secured.MapPost("/recepcionfc/api/recepcion/ecf", (HttpRequest request) => ReceiveAsync(request, state, summary: true));
+        secured.MapGet("/consultaresultado/api/consultas/estado", (HttpRequest request) => TrackState(request, state));
+        secured.MapGet("/consultatrackids/api/trackids/consulta", (HttpRequest request) => TrackIds(request, state));
+        secured.MapGet("/consultaestado/api/consultas/estado", (HttpRequest request) => DocumentState(request, state));
 
         return app;
     }
@@ -101,11 +105,6 @@ public static class DgiiStandIn
 
     private static async Task<IResult> ReceiveAsync(HttpRequest request, State state, bool summary)
     {
-        if (!IsAuthorized(request, state))
-        {
-            return Results.Unauthorized();
-        }
-
         var doc = await ReadXmlAsync(request);
         if (doc?.DocumentElement is not { } root)
         {
@@ -169,11 +168,6 @@ public static class DgiiStandIn
 
     private static IResult TrackState(HttpRequest request, State state)
     {
-        if (!IsAuthorized(request, state))
-        {
-            return Results.Unauthorized();
-        }
-
         var trackId = request.Query["trackid"].ToString();
         var record = state.Snapshot().FirstOrDefault(r => r.TrackId == trackId);
         if (record == null)
@@ -203,11 +197,6 @@ public static class DgiiStandIn
 
     private static IResult TrackIds(HttpRequest request, State state)
     {
-        if (!IsAuthorized(request, state))
-        {
-            return Results.Unauthorized();
-        }
-
         var rnc = request.Query["rncemisor"].ToString();
         var encf = request.Query["encf"].ToString();
         var list = state.Snapshot()
@@ -224,11 +213,6 @@ public static class DgiiStandIn
 
     private static IResult DocumentState(HttpRequest request, State state)
     {
-        if (!IsAuthorized(request, state))
-        {
-            return Results.Unauthorized();
-        }
-
         var rnc = request.Query["rncemisor"].ToString();
         var encf = request.Query["ncfelectronico"].ToString();
         var record = state.Snapshot()

@@ -10,7 +10,9 @@ namespace Ecf.Strategies;
 /// </summary>
 public abstract class EcfBuildStrategy(string xsdPath, string endpointUrl) : IEcfBuildStrategy
 {
-    public virtual string GetFileName(Factura fact, Emisor emisor) => emisor.Rnc + fact.Ncf + ".xml";
+    protected string XsdPath => xsdPath;
+    protected string EndpointUrl => endpointUrl;
+    public string GetFileName(Factura fact, Emisor emisor) => emisor.Rnc + fact.Ncf + ".xml";
     public abstract XmlDocument Serialize(Factura fact, Emisor emisor);
     public virtual string? GetXsdPath(Factura fact) => xsdPath;
     public virtual string GetEndpointUrl(Factura fact) => endpointUrl;
@@ -42,18 +44,16 @@ public sealed class E46Strategy(string xsdPath, string endpointUrl) : EcfBuildSt
 /// RFCE URL.
 /// </summary>
 public sealed class E32Strategy(string fullXsdPath, string rfceXsdPath, string recepcionUrl, string rfceUrl,
-    decimal threshold) : IEcfBuildStrategy
+    decimal threshold) : EcfBuildStrategy(fullXsdPath, recepcionUrl)
 {
-    public string FullXsdPath => fullXsdPath;
-
-    public string GetFileName(Factura fact, Emisor emisor) => emisor.Rnc + fact.Ncf + ".xml";
+    public string FullXsdPath => XsdPath;
 
     public bool EsResumen(Factura fact) => EcfCurrencyHelper.TotalInLocalCurrency(fact) < threshold;
 
-    public XmlDocument Serialize(Factura fact, Emisor emisor) =>
+    public override XmlDocument Serialize(Factura fact, Emisor emisor) =>
         EsResumen(fact) ? Rfce32Helper.Serialize(fact, emisor) : Factura32Helper.Serialize(fact, emisor);
 
-    public string? GetXsdPath(Factura fact) => EsResumen(fact) ? rfceXsdPath : fullXsdPath;
+    public override string? GetXsdPath(Factura fact) => EsResumen(fact) ? rfceXsdPath : XsdPath;
 
-    public string GetEndpointUrl(Factura fact) => EsResumen(fact) ? rfceUrl : recepcionUrl;
+    public override string GetEndpointUrl(Factura fact) => EsResumen(fact) ? rfceUrl : EndpointUrl;
 }

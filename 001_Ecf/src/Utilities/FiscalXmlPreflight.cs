@@ -15,12 +15,7 @@ public static class FiscalXmlPreflight
         if (document.DocumentElement is { } root)
             RemoveEmpty(root);
 
-        var settings = new XmlReaderSettings { ValidationType = ValidationType.Schema };
-        settings.Schemas.Add(null, xsdPath);
-        using var reader = XmlReader.Create(new XmlNodeReader(document), settings);
-        while (reader.Read())
-        {
-        }
+        Ecf.Services.FirmaDigitalService.ValidarContraXsd(document, xsdPath);
     }
 
     private static void RemoveEmpty(XmlElement element)
