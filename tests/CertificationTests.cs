@@ -59,6 +59,7 @@ public class CertificationTests(StandIn standIn)
 
         AllAccepted(results, 11);
         Assert.Equal("E310000000001", results[0].TrackId);
+        Assert.All(results, r => Assert.Matches("^E[0-9]{12}$", r.TrackId));
     }
 
     [Fact]

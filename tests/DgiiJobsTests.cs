@@ -5,6 +5,7 @@ using Ecf.Generators;
 using Ecf.Models;
 using Ecf.Services;
 using Ecf.Strategies;
+using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Configuration;
 
 namespace Ecf.Tests;
@@ -82,6 +83,30 @@ public class DgiiJobsTests(StandIn standIn)
     }
 
     [Fact]
+    public async Task ASendThatFailsAfterSigningAnswersWithTheError()
+    {
+        // Logged in beforehand, then with storage rooted at a file, which can't save: each send
+        // fails after signing.
+        var blocked = Path.Combine(standIn.StorageRoot, "blocked");
+        File.WriteAllText(blocked, "");
+        var cache = new MemoryCache(new MemoryCacheOptions());
+        await new FirmaDigitalService(standIn.Configuration, new CallerEnvironment(), standIn.Provider,
+            new FolderStorage(standIn.StorageRoot), cache).ObtenerYFirmarSemilla();
+        var service = new FirmaDigitalService(standIn.Configuration, new CallerEnvironment(), standIn.Provider,
+            new FolderStorage(blocked), cache);
+        var notes = new CaseGenerator(issuer.Rnc).GenCasosDevsFiltered(new Step4Ncfs { NcNdNcfs = ["E340000000002", "E330000000001"] });
+
+        var sent = new[]
+        {
+            await service.SendEcfFactura(Sample.Invoice("31", ncf: Ncf("31")), issuer, standIn.Strategies().Resolve(EcfTipo.E31)),
+            await service.SendEcfDevolucion(notes[0], issuer),
+            await service.SendEcfNotaDebito(notes[1], issuer)
+        };
+
+        Assert.All(sent, response => Assert.True(response.Error == true && !string.IsNullOrEmpty(response.Estado)));
+    }
+
+    [Fact]
     public async Task SendsPurchaseForeignPaymentAndMinorExpenseDocuments()
     {
         var service = standIn.Service();
@@ -119,6 +144,8 @@ public class DgiiJobsTests(StandIn standIn)
         Assert.Equal(new DateTime(2026, 12, 15), approval.Fecha);
         Assert.Equal("Aceptado", (await service.SendACECF(approval)).Estado);
         Assert.Equal("Aceptado", (await service.SendARECF(acknowledgment)).Estado);
+        acknowledgment.CodigoMotivoNoRecibido = "4";
+        Assert.Equal("4", ArEcfHelper.Serialize(acknowledgment).SelectSingleNode("//CodigoMotivoNoRecibido")!.InnerText);
 
         var built = service.GenerarYFirmarARECF(issuer.Rnc, "401000002", "E310000000001", 0, DateTime.Now);
         var resigned = service.FirmarXmlArecfString(

@@ -74,6 +74,45 @@ public class RulesTests
     }
 
     [Fact]
+    public void DiscountsAndChargesCountOnceAndForeignTotalsAgreeWithPesos()
+    {
+        // A taxable and an exempt part: the discount of 50 is counted once.
+        var purchase = new ProvInformal { Concepto = "COMPRA", SubTotal = 1000, Exento = 200, MontoItbis = 144, MontoDescuento = 50 };
+        Assert.Equal(50m, Ecf41Helper.ToEcf41(purchase, Sample.Issuer()).DetallesItems.Sum(i => i.DescuentoMonto));
+
+        // 100 dollars at 60 less a 10-dollar discount: 90 dollars, 5,400 pesos.
+        var payment = new ProvInformal { Concepto = "SERVICIO", SubTotal = 100, Exento = 100, MontoDescuento = 10, Moneda = "USD", Tasa = 60 };
+        var abroad = Ecf47Helper.ToEcf47(payment, Sample.Issuer());
+        Assert.Equal((5400m, 90m, 90m), (abroad.Encabezado.Totales.MontoTotal,
+            abroad.DetallesItems[0].OtraMonedaDetalle.MontoItemOtraMoneda, abroad.Encabezado.OtraMoneda.MontoTotalOtraMoneda));
+
+        // The line says no ITBIS, but E45 taxes it at 18%: 1,000 + 180 + 2 dollars on charges = 1,182 dollars, 70,920 pesos.
+        var invoice = Sample.Invoice("45");
+        (invoice.Moneda, invoice.TasaCambio, invoice.MontoItbisCargos, invoice.Detalle[0].MontoItbis1) = ("USD", 60, 2, 0);
+        var government = Factura45Helper.ToEcf45(invoice, Sample.Issuer()).Encabezado;
+        Assert.Equal((70920m, 1182m, 1000m), (government.Totales.MontoTotal,
+            government.OtraMoneda.MontoTotalOtraMoneda, government.OtraMoneda.MontoGravadoTotalOtraMoneda));
+    }
+
+    [Theory]
+    [InlineData("31")]
+    [InlineData("32")]
+    public void GlobalSurchargesAreLabelledAsTheTotalsCountThem(string tipo)
+    {
+        var invoice = Sample.Invoice(tipo);
+        invoice.DescuentosORecargos =
+        [
+            new DescuentoORecargo { TipoAjuste = "R", TipoValor = "$", Valor = 10, Monto = 10, IndicadorFacturacion = "1" },
+            new DescuentoORecargo { TipoAjuste = "R", TipoValor = "$", Valor = 5, Monto = 5, IndicadorFacturacion = "4" }
+        ];
+        var document = tipo == "31" ? Factura31Helper.Serialize(invoice, Sample.Issuer()) : Factura32Helper.Serialize(invoice, Sample.Issuer());
+
+        FiscalXmlPreflight.Prepare(document, Sample.Xsd("eCF" + tipo));
+
+        Assert.Equal(["1", "4"], document.SelectNodes("//IndicadorFacturacionDescuentooRecargo")!.Cast<XmlNode>().Select(n => n.InnerText));
+    }
+
+    [Fact]
     public void FactoryTakesSchemasFromConfigurationAndUrlsFromTheProvider()
     {
         var configuration = new ConfigurationBuilder()

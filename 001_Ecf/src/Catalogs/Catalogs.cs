@@ -57,7 +57,9 @@ public enum EstadoType
 public enum CodigoMotivoNoRecibidoType
 {
     [System.Xml.Serialization.XmlEnumAttribute("1")] Item1, // Error de especificación
+    [System.Xml.Serialization.XmlEnumAttribute("2")] Item2, // Error de firma digital
     [System.Xml.Serialization.XmlEnumAttribute("3")] Item3, // Envío duplicado
+    [System.Xml.Serialization.XmlEnumAttribute("4")] Item4, // RNC comprador no corresponde
 }
 
 /// <summary>Tipo de ingresos.</summary>
@@ -156,8 +158,10 @@ public enum IndicadorFacturacionType
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="")]
 public enum IndicadorFacturacionDRType
 {
-    [System.Xml.Serialization.XmlEnumAttribute("0")] Item0,
-    [System.Xml.Serialization.XmlEnumAttribute("3")] Item3,
+    [System.Xml.Serialization.XmlEnumAttribute("0")] Item0, // No facturable
+    [System.Xml.Serialization.XmlEnumAttribute("1")] Item1, // ITBIS 1 (18%)
+    [System.Xml.Serialization.XmlEnumAttribute("3")] Item3, // ITBIS 3 (0%)
+    [System.Xml.Serialization.XmlEnumAttribute("4")] Item4, // Exento
 }
 
 /// <summary>Indicador de bien o servicio.</summary>

@@ -44,7 +44,13 @@ public class ArEcfHelper : NcfHelperBase
                 RNCComprador = dto.RncComprador,
                 eNCF = dto.Ncf,
                 Estado = dto.Recibido ? EstadoType.Item0 : EstadoType.Item1,
-                CodigoMotivoNoRecibido = dto.CodigoMotivoNoRecibido == "1" ? CodigoMotivoNoRecibidoType.Item1 : CodigoMotivoNoRecibidoType.Item3,
+                CodigoMotivoNoRecibido = dto.CodigoMotivoNoRecibido switch
+                {
+                    "1" => CodigoMotivoNoRecibidoType.Item1,
+                    "2" => CodigoMotivoNoRecibidoType.Item2,
+                    "4" => CodigoMotivoNoRecibidoType.Item4,
+                    _ => CodigoMotivoNoRecibidoType.Item3
+                },
                 FechaHoraAcuseRecibo = dto.FechaHoraAcuseRecibo.ToString("dd-MM-yyyy HH:mm:ss")
             }
         };

@@ -124,7 +124,8 @@ namespace Ecf.EcfHelper
             // Ítem exento (no se suma al gravado)
             if (dto.Exento > 0)
             {
-                // All retained ITBIS stays on the taxable item, so this item carries zero.
+                // All retained ITBIS stays on the taxable item, so this item carries zero. The
+                // discount goes on the taxable item when there is one, so it is counted once.
                 items.Add(new ECFItem()
                 {
                     NumeroLinea = (++linea).ToString(),
@@ -133,7 +134,7 @@ namespace Ecf.EcfHelper
                     MontoItem = Math.Round(dto.Exento, 2),
                     DescripcionItem = dto.Concepto,
                     NombreItem = dto.Concepto,
-                    DescuentoMonto = Math.Round(dto.MontoDescuento, 2),
+                    DescuentoMonto = dto.MontoItbis > 0 ? 0.00M : Math.Round(dto.MontoDescuento, 2),
                     IndicadorBienoServicio = IndicadorBienoServicioType.Item1,
                     IndicadorFacturacion = IndicadorFacturacionType.Item4,
                     Retencion = new ECFItemRetencion()
@@ -189,7 +190,7 @@ namespace Ecf.EcfHelper
                     items[index].OtraMonedaDetalle = new ECFItemOtraMonedaDetalle()
                     {
                         PrecioOtraMoneda = EcfCurrencyHelper.RoundForeign(originalExempt),
-                        DescuentoOtraMoneda = EcfCurrencyHelper.RoundForeign(originalDiscount),
+                        DescuentoOtraMoneda = index == 0 ? EcfCurrencyHelper.RoundForeign(originalDiscount) : 0.00M,
                         RecargoOtraMoneda = 0.00M,
                         MontoItemOtraMoneda = EcfCurrencyHelper.RoundForeign(originalExempt),
                     };

@@ -26,8 +26,8 @@ namespace Ecf.EcfHelper
             var isForeignCurrency = EcfCurrencyHelper.IsForeignCurrency(dto.Moneda);
             // localExempt is the amount in dto.Moneda. It is Gravado alone when Exento is not
             // positive and Gravado is, and Exento plus Gravado otherwise. foreignExempt is that
-            // amount after ToLocal, so it holds pesos. The item and header totals use
-            // foreignExempt, while OtraMoneda gets localExempt.
+            // amount after ToLocal, so it holds pesos. The item price uses foreignExempt, while
+            // OtraMoneda gets localExempt.
             var localExempt = R2(
                 dto.Exento <= 0m && dto.Gravado > 0m
                     ? dto.Gravado
@@ -37,15 +37,18 @@ namespace Ecf.EcfHelper
                 dto.Tasa,
                 localExempt);
             var localDiscount = R2(dto.MontoDescuento);
-            // The discount is capped at foreignExempt.
-            if (localDiscount > foreignExempt) localDiscount = foreignExempt;
+            // The discount is capped at localExempt, in the same currency.
+            if (localDiscount > localExempt) localDiscount = localExempt;
+            // Only a foreign receipt reports the discount (DescuentoOtraMoneda), so only there it
+            // is taken off the item amount and the totals, in both currencies.
+            var localNet = isForeignCurrency ? localExempt - localDiscount : localExempt;
 
             var item = new ECFItem
             {
                 NumeroLinea = "1",
                 CantidadItem = 1.0M,
                 PrecioUnitarioItem = R2(foreignExempt),
-                MontoItem = R2(foreignExempt),
+                MontoItem = EcfCurrencyHelper.ToLocal(dto.Moneda, dto.Tasa, localNet),
                 DescripcionItem = dto.Concepto,
                 NombreItem = dto.Concepto,
                 IndicadorBienoServicio = IndicadorBienoServicioType.Item2,
@@ -64,7 +67,7 @@ namespace Ecf.EcfHelper
                     PrecioOtraMoneda = localExempt,
                     DescuentoOtraMoneda = localDiscount,
                     RecargoOtraMoneda = 0m,
-                    MontoItemOtraMoneda = localExempt,
+                    MontoItemOtraMoneda = localNet,
                 };
             }
 
@@ -120,8 +123,8 @@ namespace Ecf.EcfHelper
                 {
                     TipoMoneda = Enum.Parse<TipoMonedaType>(EcfCurrencyHelper.NormalizeIsoCode(dto.Moneda)),
                     TipoCambio = dto.Tasa,
-                    MontoExentoOtraMoneda = localExempt,
-                    MontoTotalOtraMoneda = localExempt,
+                    MontoExentoOtraMoneda = localNet,
+                    MontoTotalOtraMoneda = localNet,
                 };
             }
 

@@ -252,7 +252,7 @@ namespace Ecf.EcfHelper
         /// <summary>
         /// Numbering counts only entries that pass the filter, so lines run 1..n. Percentages are
         /// rounded to 2 decimals, while fixed values and amounts are converted to local currency.
-        /// "1" maps to Item0 and anything else to Item3.
+        /// "1" maps to Item1 (taxed) and anything else to Item4 (exempt), as the totals count them.
         /// </summary>
         private static List<ECFDescuentoORecargo> BuildDescuentosORecargos(Factura dto)
         {
@@ -269,8 +269,8 @@ namespace Ecf.EcfHelper
                     MontoDescuentooRecargo = EcfCurrencyHelper.ToLocal(dto, x.Monto, 2),
                     DescripcionDescuentooRecargo = x.Descripcion,
                     IndicadorFacturacionDescuentooRecargo = (x.IndicadorFacturacion == "1")
-                        ? IndicadorFacturacionDRType.Item0
-                        : IndicadorFacturacionDRType.Item3
+                        ? IndicadorFacturacionDRType.Item1
+                        : IndicadorFacturacionDRType.Item4
                 })
                 .ToList();
         }

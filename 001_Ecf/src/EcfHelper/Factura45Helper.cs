@@ -160,10 +160,12 @@ public class Factura45Helper
         // Totales - basado en la estructura esperada del examen XML
         var montoGravadoTotal = Math.Round(montoGravado, 2);
         var montoGravado1 = Math.Round(montoGravado, 2);
-        var totalITBIS = Math.Round(montoItbis + dto.MontoItbisCargos, 2);
-        var totalITBIS1 = Math.Round(montoItbis + dto.MontoItbisCargos, 2);
+        // MontoItbisCargos is in the invoice's currency, so it is converted like the lines.
+        var itbisCargos = EcfCurrencyHelper.ToLocal(dto, dto.MontoItbisCargos);
+        var totalITBIS = Math.Round(montoItbis + itbisCargos, 2);
+        var totalITBIS1 = Math.Round(montoItbis + itbisCargos, 2);
         // MontoTotal is gravado plus line ITBIS plus MontoItbisCargos; 31.16 + 5.61 + 0 = 36.77.
-        var monto = Math.Round(montoGravadoTotal + montoItbis + dto.MontoItbisCargos, 2);
+        var monto = Math.Round(montoGravadoTotal + montoItbis + itbisCargos, 2);
 
         // The rate is sent as a string so it appears without decimals.
         ecf.Encabezado.Totales = new ECFEncabezadoTotales
@@ -178,8 +180,11 @@ public class Factura45Helper
 
         if (isForeign)
         {
-            // El ITBIS se calcula sobre los ítems facturados con 18% de la empresa
-            var gravadoOtraTotal = EcfCurrencyHelper.RoundForeign(dto.Detalle.Where(x => x.Itbis > 0).Sum(x => x.Cantidad * x.Precio - x.Descuento + x.MontoRecargo));
+            // El ITBIS se calcula sobre los ítems facturados con 18% de la empresa. Only the lines
+            // taxed above count, as in the local totals.
+            var gravadoOtraTotal = EcfCurrencyHelper.RoundForeign(dto.Detalle
+                .Where((x, i) => items[i].IndicadorFacturacion == IndicadorFacturacionType.Item1)
+                .Sum(x => x.Cantidad * x.Precio - x.Descuento + x.MontoRecargo));
             // Tax is 18% of the foreign gravado total plus MontoItbisCargos, rounded once.
             var itbisOtraTotal = EcfCurrencyHelper.RoundForeign(gravadoOtraTotal * 0.18M + dto.MontoItbisCargos);
             // The foreign total adds two rounded figures and is not rounded again.

@@ -170,7 +170,7 @@ public class Factura46Helper : NcfHelperBase
         var mNoFact = 0M;
         // MontoTotal includes MontoItbisCargos while MontoGravadoI3 and MontoGravadoTotal do not,
         // so a nonzero cargo makes the two differ.
-        var mTotal = Math.Round(montoGravado3 + dto.MontoItbisCargos, 2);
+        var mTotal = Math.Round(montoGravado3 + EcfCurrencyHelper.ToLocal(dto, dto.MontoItbisCargos), 2);
         // mNoFact and montoAba are always zero, so MontoPeriodo and ValorPagar both equal
         // MontoTotal.
         var mPeriodo = Math.Round(mTotal + mNoFact, 2);
@@ -196,17 +196,19 @@ public class Factura46Helper : NcfHelperBase
 
         if (isForeign)
         {
-            // Summed over unrounded Detalle values and rounded once with MontoItbisCargos, so it
-            // can differ by rounding from the line foreign amounts.
+            // Summed over unrounded Detalle values and rounded once, with MontoItbisCargos in the
+            // total alone as in the local totals, so it can differ by rounding from the line foreign
+            // amounts.
             var totalDetalleExt = dto.Detalle.Sum(x => x.Cantidad * x.Precio - x.Descuento + x.MontoRecargo);
+            var foreignGravado = EcfCurrencyHelper.RoundForeign(totalDetalleExt);
             var foreignTotal = EcfCurrencyHelper.RoundForeign(totalDetalleExt + dto.MontoItbisCargos);
             // Enum.Parse throws when the normalized code has no TipoMonedaType member.
             ecf.Encabezado.OtraMoneda = new ECFEncabezadoOtraMoneda
             {
                 TipoMoneda = Enum.Parse<TipoMonedaType>(EcfCurrencyHelper.NormalizeIsoCode(dto.Moneda)),
                 TipoCambio = dto.TasaCambio,
-                MontoGravadoTotalOtraMoneda = foreignTotal,
-                MontoGravado3OtraMoneda = foreignTotal,
+                MontoGravadoTotalOtraMoneda = foreignGravado,
+                MontoGravado3OtraMoneda = foreignGravado,
                 TotalITBISOtraMoneda = 0,
                 TotalITBIS3OtraMoneda = 0,
                 MontoTotalOtraMoneda = foreignTotal,

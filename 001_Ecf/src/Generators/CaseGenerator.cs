@@ -1334,7 +1334,7 @@ public class CaseGenerator(string rncEmisor)
             ACECF_Default(sender, _rncEmisor, "E440000000007", 432000.00M, new DateTime(2020, 4, 1), data),
             ACECF_Default(sender, _rncEmisor, "E440000000008", 432000.00M, new DateTime(2020, 4, 1), data),
             ACECF_Default(sender, _rncEmisor, "E450000000001", 35400.00M, new DateTime(2020, 4, 1), data),
-            ACECF_Default(sender, _rncEmisor, "E45000000010", 936920.00M, new DateTime(2020, 4, 1), data),
+            ACECF_Default(sender, _rncEmisor, "E450000000010", 936920.00M, new DateTime(2020, 4, 1), data),
         ];
     }
 

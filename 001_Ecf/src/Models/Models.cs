@@ -83,7 +83,7 @@ namespace Ecf.Models
         public DateTime VencimientoNcf { get; set; }
 
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "El RNC es obligatorio.")]
-        [System.ComponentModel.DataAnnotations.StringLength(11, MinimumLength = 9, ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(.{9}|.{11})$", ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
         public string Rnc { get; set; } = string.Empty;
         public string Sucursal { get; set; } = string.Empty;
         public string Cliente { get; set; } = string.Empty;
@@ -172,7 +172,7 @@ namespace Ecf.Models
         public DateTime VencimientoNcf { get; set; }
 
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "El RNC es obligatorio.")]
-        [System.ComponentModel.DataAnnotations.StringLength(11, MinimumLength = 9, ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(.{9}|.{11})$", ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
         public string Rnc { get; set; } = string.Empty;
         public string IdentificadorExtranjero { get; set; } = string.Empty;
         public string Sucursal { get; set; } = string.Empty;
@@ -358,7 +358,7 @@ namespace Ecf.Models
 
         // --- COMPRADOR (Buyer) ---
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "El RNC Comprador es obligatorio.")]
-        [System.ComponentModel.DataAnnotations.StringLength(11, MinimumLength = 9, ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(.{9}|.{11})$", ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
         public string RncComprador { get; set; } = string.Empty;
         public string RazonSocialComprador { get; set; } = string.Empty; // Business name of the buyer
 
@@ -400,7 +400,7 @@ namespace Ecf.Models
 
         // --- COMPRADOR / PROVEEDOR ---
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "El RNC Comprador es obligatorio.")]
-        [System.ComponentModel.DataAnnotations.StringLength(11, MinimumLength = 9, ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(.{9}|.{11})$", ErrorMessage = "El RNC debe tener 9 u 11 caracteres.")]
         public string RncComprador { get; set; } = string.Empty;
         public string RazonSocialComprador { get; set; } = string.Empty; // Nombre o Razón Social
 

@@ -542,9 +542,13 @@ namespace Ecf.Services
 
                 return responseSend;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                return new SendEcfConsumoResponse
+                {
+                    Error  = true,
+                    Estado = ex.Message
+                };
             }
         }
 
@@ -657,9 +661,13 @@ namespace Ecf.Services
     
                 return response;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                return new SendEcfConsumoResponse
+                {
+                    Error  = true,
+                    Estado = ex.Message
+                };
             }
         }
 
@@ -755,9 +763,13 @@ namespace Ecf.Services
     
                 return response;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                return new SendEcfConsumoResponse
+                {
+                    Error  = true,
+                    Estado = ex.Message
+                };
             }
         }
 
