@@ -45,14 +45,14 @@ try
         TimeZoneInfo.FindSystemTimeZoneById(input.TimeZone)).DateTime;
     doc.FechaFirmaDigital = signingTime;
     var storage = new MemoryStorage();
-    var schemas = new Dictionary<string, string?> { ["PatchXml:xmlFile"] = "memory" };
-    var config = new ConfigurationBuilder().AddInMemoryCollection(schemas).Build();
+    var settings = new Dictionary<string, string?> { ["PatchXml:xmlFile"] = "memory" };
+    var config = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
     var service = new FirmaDigitalService(config, new SignerEnvironment(), input.Config, storage,
         new MemoryCache(new MemoryCacheOptions()), new SigningTimeProvider(fiscalTime), null);
     IEcfBuildStrategy strategy = doc.TipoNcf switch
     {
         "31" => new E31Strategy(Schema("eCF31"), ""),
-        "32" => new E32Strategy(Schema("eCF32"), Schema("RFCE32"), "", "", 250000m),
+        "32" => new E32Strategy(Schema("eCF32"), Schema("RFCE32"), "", "", EcfStrategyFactory.UmbralConsumo),
         "44" => new E44Strategy(Schema("eCF44"), ""),
         "45" => new E45Strategy(Schema("eCF45"), ""),
         "46" => new E46Strategy(Schema("eCF46"), ""),
@@ -61,11 +61,11 @@ try
     var response = await service.SendEcfFactura(doc, issuer, strategy, false, true, false);
     if (response.Error == true || storage.Xml is null)
         throw new SigningException(response.Estado ?? "No se pudo firmar el comprobante.");
-    var documents = new XmlDocument { PreserveWhitespace = true };
-    documents.LoadXml(storage.FullXml ?? storage.Xml);
+    var document = new XmlDocument { PreserveWhitespace = true };
+    document.LoadXml(storage.FullXml ?? storage.Xml);
     // A foreign-currency total, when present, is checked instead of MontoTotal.
-    var signedTotal = documents.SelectSingleNode("/*/Encabezado/OtraMoneda/MontoTotalOtraMoneda") ??
-        documents.SelectSingleNode("/*/Encabezado/Totales/MontoTotal");
+    var signedTotal = document.SelectSingleNode("/*/Encabezado/OtraMoneda/MontoTotalOtraMoneda") ??
+        document.SelectSingleNode("/*/Encabezado/Totales/MontoTotal");
     // The comparison is exact against the expected total rounded half to even. For example,
     // 100.005 becomes 100.00 and 100.015 becomes 100.02.
     if (signedTotal is null || XmlConvert.ToDecimal(signedTotal.InnerText) != decimal.Round(input.ExpectedTotal, 2))

@@ -60,7 +60,7 @@ namespace Ecf.Services
         /// Read once in the constructor. Changing these settings later has no effect on an existing
         /// instance. An empty xmlFile turns off every save that checks it.
         /// </summary>
-        private string xmlFile, factUrlConsumo, xsd34, xsd43, xsd41, xsd47, xsd33, factUrlConsulta, consultarTrackId, authUrl, ambienteDgii;
+        private string xmlFile, urlRecepcion, xsd34, xsd43, xsd41, xsd47, xsd33, urlConsulta, urlTrackId, authUrl, ambienteDgii;
         /// <summary>
         /// hash holds the signature value of the document this instance signed most recently. Every
         /// send overwrites it.
@@ -100,9 +100,9 @@ namespace Ecf.Services
 
             ambienteDgii       = _configProvider.Ambiente;
             xmlFile            = configuration["PatchXml:xmlFile"]!;
-            factUrlConsumo     = _configProvider.UrlRecepcion;
-            factUrlConsulta    = _configProvider.UrlConsulta;
-            consultarTrackId   = _configProvider.UrlTrackId;
+            urlRecepcion       = _configProvider.UrlRecepcion;
+            urlConsulta        = _configProvider.UrlConsulta;
+            urlTrackId         = _configProvider.UrlTrackId;
             authUrl            = _configProvider.UrlAuth;
             timbreUrl          = _configProvider.UrlTimbre;
             timbreFCUrl        = _configProvider.UrlTimbreFC;
@@ -205,8 +205,6 @@ namespace Ecf.Services
                         };
 
                         var result = JsonSerializer.Deserialize<LoginResponse>(responseJson, options) ?? new LoginResponse();
-                        result.Token = result.Token;
-
                         // Issue and expiry times are computed locally, not taken from the token
                         // response. The token is assumed valid for 40 minutes from now.
                         result.Expedido = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -228,8 +226,7 @@ namespace Ecf.Services
             }
             catch (Exception ex)
             {
-                var innerError = ex.ToString();
-                throw new Exception("Error en ObtenerYFirmarSemilla: " + innerError, ex);
+                throw new Exception("Error en ObtenerYFirmarSemilla: " + ex, ex);
             }
         }
 
@@ -300,7 +297,7 @@ namespace Ecf.Services
 
             // A consumer invoice (E32) under 250,000 in local currency with an unusable buyer ID
             // is sent with no buyer RNC at all rather than being rejected.
-            if (esE32 && totalLocal < 250_000m && !tieneRncV)
+            if (esE32 && totalLocal < EcfStrategyFactory.UmbralConsumo && !tieneRncV)
                 fact.Rnc = string.Empty;
 
             // An issuer attached to the invoice overrides the one passed in. It takes effect after
@@ -322,7 +319,7 @@ namespace Ecf.Services
 
             // E32 at or above 250,000 in local currency needs a real buyer. A valid, not all-zero
             // ID and a non-empty name are both required.
-            if (esE32 && totalLocal >= 250_000m)
+            if (esE32 && totalLocal >= EcfStrategyFactory.UmbralConsumo)
             {
                 var rnc = fact.Rnc;
                 var nombreCliente = (fact.Cliente ?? "").Trim().ToUpper();
@@ -346,17 +343,15 @@ namespace Ecf.Services
             }
 
             var fname = strategy.GetFileName(fact, emisor);
-            var ru = fact.Ncf;
-            DateTime? fechaFirmaStorage = null;
-            // With fechaFirmaStorage null, GetEcfFolder uses the current month. The folder
-            // reflects when the file was saved, not the invoice date.
-            var storageFolder = GetEcfFolder(ru, fechaFirmaStorage);
+            // With no date, GetEcfFolder uses the current month. The folder reflects when the file
+            // was saved, not the invoice date.
+            var storageFolder = GetEcfFolder(fact.Ncf);
             // A unique subfolder per resend keeps a previously saved XML with the same file name
             // from being overwritten.
             if (preservarXmlPrevio)
                 storageFolder += $"/reenvios/{Guid.NewGuid():N}";
 
-            var esMenor250 = totalLocal < 250_000m;
+            var esMenor250 = totalLocal < EcfStrategyFactory.UmbralConsumo;
 
             XmlDocument? xmlDoc;
 
@@ -424,7 +419,7 @@ namespace Ecf.Services
 
             // The QR takes amounts and dates from the signed XML. The invoice's own dates are used
             // only if the XML lacks FechaHoraFirma.
-            string qrUrl1 = BuildQrFromSignedXml(
+            string qrUrl = BuildQrFromSignedXml(
                 signedXml,
                 includeCodigoSeguridadForEcf: true,
                 fallbackFechaFirma: fact.FechaFirmaDigital ?? fact.Fecha);
@@ -461,7 +456,7 @@ namespace Ecf.Services
                         Rnc             = emisor.Rnc,
                         CodigoSeguridad = codigoSeguridadFirmado ?? string.Empty,
                         FechaFirma      = fact.FechaFirmaDigital ?? fact.Fecha,
-                        UrlQr           = qrUrl1,
+                        UrlQr           = qrUrl,
                         XmlPath         = xmlPath
                     };
                 }
@@ -495,18 +490,18 @@ namespace Ecf.Services
                     // the error text is parsed for DGII's JSON. ParseEcfErrorResponse returns an
                     // object for every input, including empty text.
                     var errorResponse = recepcion
-                        ?? ParseEcfErrorResponse(opRes.ErrorText?.ToString())
+                        ?? ParseEcfErrorResponse(opRes.ErrorText)
                         ?? new SendEcfConsumoResponse
                         {
                             Error  = true,
-                            Estado = opRes.ErrorText?.ToString() ?? "No se recibió respuesta de DGII."
+                            Estado = opRes.ErrorText ?? "No se recibió respuesta de DGII."
                         };
 
                     errorResponse.Encf            = fact.Ncf;
                     errorResponse.Rnc             = emisor.Rnc;
                     errorResponse.CodigoSeguridad = codigoSeguridadFirmado ?? string.Empty;
                     errorResponse.FechaFirma      = fact.FechaFirmaDigital ?? fact.Fecha;
-                    errorResponse.UrlQr           = qrUrl1;
+                    errorResponse.UrlQr           = qrUrl;
                     errorResponse.XmlPath         = xmlPath;
                     return errorResponse;
                 }
@@ -537,7 +532,7 @@ namespace Ecf.Services
                 // and Rnc come from the response itself on this path.
                 responseSend.CodigoSeguridad = codigoSeguridadFirmado;
                 responseSend.FechaFirma      = fact.FechaFirmaDigital ?? fact.Fecha;
-                responseSend.UrlQr           = qrUrl1;
+                responseSend.UrlQr           = qrUrl;
                 responseSend.XmlPath         = xmlPath;
 
                 return responseSend;
@@ -569,7 +564,7 @@ namespace Ecf.Services
             var xmlDoc = DevolucionHelper.Serialize(dev, emisor);
             var signedXml = FirmarXml(xmlDoc);
             hash = GetXmlHash(signedXml);
-            string qrUrl1 = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
+            string qrUrl = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
             ValidarContraXsd(signedXml, xsd34);
 
             try
@@ -591,14 +586,14 @@ namespace Ecf.Services
                         Rnc             = emisor.Rnc,
                         CodigoSeguridad = CodigoSeguridadString(hash),
                         FechaFirma      = dev.Fecha,
-                        UrlQr           = qrUrl1,
+                        UrlQr           = qrUrl,
                         XmlPath         = xmlPath
                     };
                 }
 
                 auth = await ObtenerYFirmarSemilla();
 
-                var opRes = await DoSendEcf(signedXml, factUrlConsumo, fname, auth.Token);
+                var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
     
                 SendEcfConsumoResponse response;
                 if (opRes.HasError)
@@ -641,7 +636,7 @@ namespace Ecf.Services
                         responseSend.FechaFirma = dev?.FechaFirmaDigital ?? DateTime.Now;
                         responseSend.UrlQr           = !string.IsNullOrEmpty(dev.UrlQr)
                                                        ? dev.UrlQr
-                                                       : qrUrl1;
+                                                       : qrUrl;
                         responseSend.CodigoSeguridad = !string.IsNullOrEmpty(dev?.CodigoSeguridadEcf)
                                                        ? dev.CodigoSeguridadEcf
                                                        : CodigoSeguridadString(hash);
@@ -690,7 +685,7 @@ namespace Ecf.Services
             var xmlDoc    = Ecf33Helper.Serialize(dev, emisor);
             var signedXml = FirmarXml(xmlDoc);
             hash          = GetXmlHash(signedXml);
-            string qrUrl1 = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
+            string qrUrl  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
             ValidarContraXsd(signedXml, xsd33);
 
             try
@@ -702,7 +697,7 @@ namespace Ecf.Services
                     xmlPath = await _fileStorage.SaveXmlAsync(signedXml, GetEcfFolder(dev.Ncf, DateTime.Now), fname);
                 }
 
-                var opRes = await DoSendEcf(signedXml, factUrlConsumo, fname, auth.Token);
+                var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
     
                 SendEcfConsumoResponse response;
                 if (opRes.HasError)
@@ -743,7 +738,7 @@ namespace Ecf.Services
                         responseSend.FechaFirma = dev?.FechaFirmaDigital ?? DateTime.Now;
                         responseSend.UrlQr           = !string.IsNullOrEmpty(dev.UrlQr)
                                                        ? dev.UrlQr
-                                                       : qrUrl1;
+                                                       : qrUrl;
                         responseSend.CodigoSeguridad = !string.IsNullOrEmpty(dev?.CodigoSeguridadEcf)
                                                        ? dev.CodigoSeguridadEcf
                                                        : CodigoSeguridadString(hash);
@@ -790,11 +785,10 @@ namespace Ecf.Services
 
             var xmlDoc = Ecf41Helper.Serialize(pi, emisor);
 
-            var endPoint = factUrlConsumo;
             var fname    = emisor.Rnc + pi.Ncf + ".xml";
 
             var signedXml = FirmarXml(xmlDoc);
-            string qrUrl1  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
+            string qrUrl  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
             // The local hash hides the instance field. The field keeps its previous value after
             // this call.
             var hash     = GetXmlHash(signedXml);
@@ -813,7 +807,7 @@ namespace Ecf.Services
                 // Ignore
             }
 
-            var opRes = await DoSendEcf(signedXml, endPoint, fname, auth.Token);
+            var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
             SendEcfResponse response;
             if (opRes.HasError)
             {
@@ -854,7 +848,7 @@ namespace Ecf.Services
                     responseSend.FechaFirma = pi.FechaFirmaDigital ?? DateTime.Now;
                     responseSend.UrlQr           = !string.IsNullOrEmpty(pi.UrlQr)
                                                    ? pi.UrlQr
-                                                   : qrUrl1;
+                                                   : qrUrl;
 
                     response = responseSend;
                 }
@@ -881,11 +875,10 @@ namespace Ecf.Services
 
             var xmlDoc = Ecf47Helper.Serialize(pi, emisor);
 
-            var endPoint = factUrlConsumo;
             var fname    = emisor.Rnc + pi.Ncf + ".xml";
 
             var signedXml = FirmarXml(xmlDoc);
-            string qrUrl1  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
+            string qrUrl  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
             ValidarContraXsd(signedXml, xsd47);
             var hash     = GetXmlHash(signedXml);
 
@@ -903,7 +896,7 @@ namespace Ecf.Services
                 // Ignore
             }
 
-            var opRes = await DoSendEcf(signedXml, endPoint, fname, auth.Token);
+            var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
             SendEcfResponse response;
             if (opRes.HasError)
             {
@@ -944,7 +937,7 @@ namespace Ecf.Services
                     responseSend.FechaFirma = pi.FechaFirmaDigital ?? DateTime.Now;
                     responseSend.UrlQr           = !string.IsNullOrEmpty(pi.UrlQr)
                                                    ? pi.UrlQr
-                                                   : qrUrl1;
+                                                   : qrUrl;
 
                     response = responseSend;
                 }
@@ -982,11 +975,10 @@ namespace Ecf.Services
 
             var xmlDoc = Ecf43Helper.Serialize(gm, emisor);
 
-            var endPoint = factUrlConsumo;
             var fname    = emisor.Rnc + gm.Ncf + ".xml";
 
             var signedXml = FirmarXml(xmlDoc);
-            string qrUrl1  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
+            string qrUrl  = BuildQrFromSignedXml(signedXml, includeCodigoSeguridadForEcf: true);
             var hash     = GetXmlHash(signedXml);
 
             string? xmlPath = null;
@@ -1003,7 +995,7 @@ namespace Ecf.Services
                 // Ignore
             }
             
-            var opRes = await DoSendEcf(signedXml, endPoint, fname, auth.Token);
+            var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
             SendEcfResponse response;
             if (opRes.HasError)
             {
@@ -1044,7 +1036,7 @@ namespace Ecf.Services
                     responseSend.FechaFirma      = gm.FechaFirmaDigital ?? DateTime.Now;
                     responseSend.UrlQr           = !string.IsNullOrEmpty(gm.UrlQr)
                                                    ? gm.UrlQr
-                                                   : qrUrl1;
+                                                   : qrUrl;
 
                     response = responseSend;
                 }
@@ -1069,7 +1061,6 @@ namespace Ecf.Services
 
             auth = await ObtenerYFirmarSemilla();
 
-            var endPoint = factUrlConsumo;
             // The saved file name starts with "response_", but GetEcfFolder only receives the
             // e-NCF, so the folder depends on the e-NCF alone.
             var fname    = $"response_{dto.RncEmisor}_{dto.Ncf}.xml";
@@ -1091,9 +1082,7 @@ namespace Ecf.Services
                 // Ignore
             }
 
-            var hash = GetXmlHash(signedXml);
-
-            var opRes = await DoSendEcf(signedXml, endPoint, fname, auth.Token);
+            var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
             SendACECFResponse response;
             if (opRes.HasError)
             {
@@ -1152,7 +1141,6 @@ namespace Ecf.Services
 
             auth = await ObtenerYFirmarSemilla();
 
-            var endPoint = factUrlConsumo;
             // Same naming scheme as SendACECF with an "Acuse_" prefix.
             var fname    = $"Acuse_{dto.RncEmisor}_{dto.Ncf}.xml";
 
@@ -1173,9 +1161,7 @@ namespace Ecf.Services
                 // Ignore
             }
 
-            var hash = GetXmlHash(signedXml);
-
-            var opRes = await DoSendEcf(signedXml, endPoint, fname, auth.Token);
+            var opRes = await DoSendEcf(signedXml, urlRecepcion, fname, auth.Token);
             SendACECFResponse response;
             if (opRes.HasError)
             {
@@ -1308,11 +1294,10 @@ namespace Ecf.Services
             {
                 // Any other failure, such as a serialisation error, occurs before or without a
                 // send, so RecepcionIncierta stays false.
-                var innerError = ex.ToString();
                 return new OperationResult
                 {
                     HasError = true,
-                    ErrorText = "Excepción en DoSendEcf: " + innerError
+                    ErrorText = "Excepción en DoSendEcf: " + ex
                 };
             }
         }
@@ -1328,7 +1313,7 @@ namespace Ecf.Services
         /// </summary>
         public async Task<EcfStatusResponse> ConsultarNcf(string trackId)
         {
-            string url = factUrlConsulta + trackId;
+            string url = urlConsulta + trackId;
             try
             {
                 using (var response = await ConsultarDgiiConReintentosAsync(url, auth.Token))
@@ -1389,7 +1374,7 @@ namespace Ecf.Services
             // JSON returns an empty list. Only a JSON array deserialises here, so an object-shaped
             // answer also yields an empty list.
             auth = await ObtenerYFirmarSemilla();
-            string url = $"{consultarTrackId}?rncemisor={rncEmisor}&encf={eNcf}";
+            string url = $"{urlTrackId}?rncemisor={rncEmisor}&encf={eNcf}";
 
             try
             {
@@ -1965,7 +1950,7 @@ namespace Ecf.Services
             // An empty success body is read as "{}" and yields a response with default fields. The
             // overrides below then fill it in.
             var result = operation.HasError
-                ? ParseEcfErrorResponse(operation.ErrorText?.ToString())
+                ? ParseEcfErrorResponse(operation.ErrorText)
                 : JsonSerializer.Deserialize<SendEcfConsumoResponse>(operation.Context?.ToString() ?? "{}", JsonOptions);
             result ??= new SendEcfConsumoResponse { Error = true, Estado = "No se recibió una respuesta válida de DGII." };
             result.Encf = ncf;
@@ -1989,7 +1974,7 @@ namespace Ecf.Services
             rncEmisor = TaxIdNormalizer.Normalize(rncEmisor);
             if (!TaxIdNormalizer.IsValid(rncEmisor) ||
                 string.IsNullOrWhiteSpace(eNcf) ||
-                !Uri.TryCreate(consultarTrackId, UriKind.Absolute, out var trackUri))
+                !Uri.TryCreate(urlTrackId, UriKind.Absolute, out var trackUri))
                 throw new InvalidOperationException("Faltan datos para consultar la recepción en la DGII.");
 
             var login = await ObtenerYFirmarSemilla();
