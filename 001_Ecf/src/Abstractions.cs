@@ -45,11 +45,6 @@ namespace Ecf
     }
 }
 
-// Imported by Ecf41helper; it holds no types of its own.
-namespace Ecf.Config
-{
-}
-
 namespace Ecf.Utils
 {
     public static class NcfUtils

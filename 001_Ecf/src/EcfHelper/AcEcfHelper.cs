@@ -21,21 +21,21 @@ public class AcEcfHelper : NcfHelperBase
     //*** Método para DTO (de XML a entidad de negocio)
     public static AprobacionComercial ToAprobacionComercial(string ecf)
     {
-        XmlDocument docs = new();
-        docs.LoadXml(ecf);
+        XmlDocument doc = new();
+        doc.LoadXml(ecf);
 
         // The XPath names have no prefix, so they match only elements without a namespace. The
         // first match anywhere in the document wins.
         return new AprobacionComercial
         {
-            RncComprador = docs.SelectSingleNode("//RNCComprador")?.InnerText ?? string.Empty,
-            RncEmisor = docs.SelectSingleNode("//RNCEmisor")?.InnerText ?? string.Empty,
-            Ncf = docs.SelectSingleNode("//eNCF")?.InnerText ?? string.Empty,
-            Estado = docs.SelectSingleNode("//Estado")?.InnerText ?? string.Empty,
-            FechaHoraAprobacion = ParseFecha(docs.SelectSingleNode("//FechaHoraAprobacionComercial")?.InnerText ?? "01-01-2000"),
-            MotivoRechazo = docs.SelectSingleNode("//DetalleMotivoRechazo")?.InnerText ?? string.Empty,
-            Fecha = ParseFecha(docs.SelectSingleNode("//FechaEmision")?.InnerText ?? "01-01-2000"),
-            Total = decimal.Parse(docs.SelectSingleNode("//MontoTotal")?.InnerText ?? "0", CultureInfo.InvariantCulture)
+            RncComprador = doc.SelectSingleNode("//RNCComprador")?.InnerText ?? string.Empty,
+            RncEmisor = doc.SelectSingleNode("//RNCEmisor")?.InnerText ?? string.Empty,
+            Ncf = doc.SelectSingleNode("//eNCF")?.InnerText ?? string.Empty,
+            Estado = doc.SelectSingleNode("//Estado")?.InnerText ?? string.Empty,
+            FechaHoraAprobacion = ParseFecha(doc.SelectSingleNode("//FechaHoraAprobacionComercial")?.InnerText ?? "01-01-2000"),
+            MotivoRechazo = doc.SelectSingleNode("//DetalleMotivoRechazo")?.InnerText ?? string.Empty,
+            Fecha = ParseFecha(doc.SelectSingleNode("//FechaEmision")?.InnerText ?? "01-01-2000"),
+            Total = decimal.Parse(doc.SelectSingleNode("//MontoTotal")?.InnerText ?? "0", CultureInfo.InvariantCulture)
         };
     }
 

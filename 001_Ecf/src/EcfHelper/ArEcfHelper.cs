@@ -20,16 +20,16 @@ public class ArEcfHelper : NcfHelperBase
     //*** Método para DTO (de XML a entidad de negocio)
     public static AcuseRecibo ToAcuseRecibo(string ecf)
     {
-        XmlDocument docs = new();
-        docs.LoadXml(ecf);
+        XmlDocument doc = new();
+        doc.LoadXml(ecf);
 
         // Only the three identifying fields are read back, and a missing node yields an empty
         // string.
         return new AcuseRecibo
         {
-            RncComprador = docs.SelectSingleNode("//RNCComprador")?.InnerText ?? string.Empty,
-            RncEmisor = docs.SelectSingleNode("//RNCEmisor")?.InnerText ?? string.Empty,
-            Ncf = docs.SelectSingleNode("//eNCF")?.InnerText ?? string.Empty
+            RncComprador = doc.SelectSingleNode("//RNCComprador")?.InnerText ?? string.Empty,
+            RncEmisor = doc.SelectSingleNode("//RNCEmisor")?.InnerText ?? string.Empty,
+            Ncf = doc.SelectSingleNode("//eNCF")?.InnerText ?? string.Empty
         };
     }
 

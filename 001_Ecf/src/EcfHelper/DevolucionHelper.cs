@@ -2,6 +2,7 @@ using Ecf.Catalogs;
 using Ecf.DGII;
 using Ecf.Models;
 using Ecf.Models.DGII.Ncf34;
+using Ecf.Strategies;
 using Ecf.Utils;
 using System;
 using System.Collections.Generic;
@@ -67,7 +68,7 @@ namespace Ecf.EcfHelper
             // For a note on an E32 receipt whose total in local currency is under 250000, the
             // buyer RNC is left out. The && keeps ToLocal from running for other receipts.
             if (NcfUtils.EsE32(dto.NcfModificado) &&
-                EcfCurrencyHelper.ToLocal(dto.Moneda, dto.TasaCambio, dto.Total, 2) < 250000m)
+                EcfCurrencyHelper.ToLocal(dto.Moneda, dto.TasaCambio, dto.Total, 2) < EcfStrategyFactory.UmbralConsumo)
             {
                 ecf.Encabezado.Comprador.RNCComprador = null;
             }
@@ -116,9 +117,9 @@ namespace Ecf.EcfHelper
                 // 10.00) / 3 = 36.6667. The quantity check keeps the division away from zero.
                 if (item.MontoItemGuardado.HasValue && item.Cantidad > 0m)
                 {
-                    decimal montoLStored = item.MontoItemGuardado.Value;
-                    montoE = EcfCurrencyHelper.RoundForeign(montoLStored, 2);
-                    montoL = EcfCurrencyHelper.ToLocal(dto.Moneda, dto.TasaCambio, montoLStored, 2);
+                    decimal montoGuardado = item.MontoItemGuardado.Value;
+                    montoE = EcfCurrencyHelper.RoundForeign(montoGuardado, 2);
+                    montoL = EcfCurrencyHelper.ToLocal(dto.Moneda, dto.TasaCambio, montoGuardado, 2);
                     precioE = EcfCurrencyHelper.RoundForeign((montoE + descE) / item.Cantidad, 4);
                     precioL = EcfCurrencyHelper.RoundForeign((montoL + descL) / item.Cantidad, 4);
                 }
@@ -211,7 +212,7 @@ namespace Ecf.EcfHelper
                 };
             }
 
-            ecf.DetallesItems = detalle.ToList();
+            ecf.DetallesItems = detalle;
 
             return ecf;
         }

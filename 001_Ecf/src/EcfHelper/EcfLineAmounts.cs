@@ -19,8 +19,8 @@ public static class EcfLineAmounts
     {
         // The tax-inclusive unit price is rounded to 4 places before multiplying. Example: price
         // 100, rate 0.18, quantity 3 and discount 10 give 118.0000, then 318.60.
-        var slip = Math.Round(price * (1m + taxRate), 4, MidpointRounding.AwayFromZero);
-        return Math.Round(slip * quantity * (1m - discountPercent / 100m), 2, MidpointRounding.AwayFromZero);
+        var grossUnitPrice = Math.Round(price * (1m + taxRate), 4, MidpointRounding.AwayFromZero);
+        return Math.Round(grossUnitPrice * quantity * (1m - discountPercent / 100m), 2, MidpointRounding.AwayFromZero);
     }
 
     public static decimal Net(

@@ -100,7 +100,7 @@ namespace Ecf.EcfHelper
             {
                 // Quantity is rounded to 2 decimals before it is used in either currency, so the
                 // amounts below agree with the quantity written to the XML.
-                var cantidadLocal = Math.Round(d.Cantidad, 2);
+                var cantidad = Math.Round(d.Cantidad, 2);
                 // Las líneas del E31/E32 no deben contradecir MontoItem: el precio puede tener más decimales,
                 // pero su producto redondeado debe cuadrar con la línea ya validada en el ERP.
                 var precioOtraMoneda = EcfCurrencyHelper.RoundForeign(d.Precio, 4);
@@ -112,11 +112,11 @@ namespace Ecf.EcfHelper
                 // Quantity × price is rounded before the discount and surcharge are applied.
                 // Example: 3 × 10.3333 = 30.9999, rounded to 31.00, less a 1.00 discount gives
                 // 30.00.
-                var montoItemFactura = Math.Round(cantidadLocal * precioLocal, 2) - descuentoLocal + recargoLocal;
+                var montoItemFactura = Math.Round(cantidad * precioLocal, 2) - descuentoLocal + recargoLocal;
                 // A stored line amount, when present, is used instead of recomputing the foreign
                 // amount.
                 var montoItemOtra = EcfCurrencyHelper.RoundForeign(
-                    d.MontoItemGuardado ?? (cantidadLocal * precioOtraMoneda - descuentoOtraMoneda + recargoOtraMoneda),
+                    d.MontoItemGuardado ?? (cantidad * precioOtraMoneda - descuentoOtraMoneda + recargoOtraMoneda),
                     2);
 
                 // A construction-rule line needs both the flag and positive ITBIS. A flagged line
@@ -132,9 +132,9 @@ namespace Ecf.EcfHelper
                     // The net line is split into a 10% taxed share and a 90% exempt share.
                     // Example: 1,000.00 gives 100.00 taxed and 900.00 exempt, with expected ITBIS
                     // of 100.00 × 18% = 18.00.
-                    var cedidoExtranjera = EcfCurrencyHelper.RoundForeign(montoItemFactura * 0.10m, 2);
+                    var cedidoLocal = EcfCurrencyHelper.RoundForeign(montoItemFactura * 0.10m, 2);
                     var cedidoOtra = EcfCurrencyHelper.RoundForeign(montoItemOtra * 0.10m, 2);
-                    var valorCobrar = montoItemFactura - cedidoExtranjera;
+                    var valorCobrar = montoItemFactura - cedidoLocal;
                     var valorCobrarOtra = montoItemOtra - cedidoOtra;
                     // The stated ITBIS must lie within 0.01 of 1.8% of the foreign line amount, or
                     // the whole document fails. With 1,000.00, an ITBIS from 17.99 to 18.01
@@ -149,15 +149,15 @@ namespace Ecf.EcfHelper
                     items.Add(BuildConstructionItem(d.Producto, linea++, IndicadorFacturacionType.Item4,
                         valorCobrar, valorCobrarOtra, foreign));
                     items.Add(BuildConstructionItem(d.Producto, linea++, IndicadorFacturacionType.Item1,
-                        cedidoExtranjera, cedidoOtra, foreign));
+                        cedidoLocal, cedidoOtra, foreign));
                     totalExento += valorCobrar;
                     totalExentoOtraMoneda += valorCobrarOtra;
-                    totalGravado += cedidoExtranjera;
+                    totalGravado += cedidoLocal;
                     totalGravadoOtraMoneda += cedidoOtra;
                     // For foreign invoices, local ITBIS is recomputed as 18% of the taxed local
                     // share. The line's own ITBIS is in invoice currency and still feeds the
                     // foreign total.
-                    totalITBIS += foreign ? EcfCurrencyHelper.RoundForeign(cedidoExtranjera * 0.18m, 2) : d.Itbis;
+                    totalITBIS += foreign ? EcfCurrencyHelper.RoundForeign(cedidoLocal * 0.18m, 2) : d.Itbis;
                     totalITBISOtraMoneda += EcfCurrencyHelper.RoundForeign(d.Itbis, 2);
                 }
                 else
@@ -172,7 +172,7 @@ namespace Ecf.EcfHelper
                         IndicadorFacturacion = indFact,
                         NombreItem = d.Producto,
                         IndicadorBienoServicio = IndicadorBienoServicioType.Item1,
-                        CantidadItem = cantidadLocal,
+                        CantidadItem = cantidad,
                         PrecioUnitarioItem = precioLocal,
                         MontoItem = montoItemFactura,
                         DescuentoMonto = d.Descuento,
@@ -236,33 +236,33 @@ namespace Ecf.EcfHelper
 
             // Uses the same filter as the sums below (positive amount, adjustment type "R"), so
             // the listed entries and the totals cover the same adjustments.
-            var descuentosGlobales = BuildDescuentosORecargos(dto);
+            var recargosGlobales = BuildDescuentosORecargos(dto);
             // Totales globales. En factura extranjera, el XML permanece en DOP y la
             // segunda moneda usa los montos redondeados.
-            var descGlobalGravado = dto.DescuentosORecargos
+            var recargoGlobalGravado = dto.DescuentosORecargos
                 .Where(x => x.Monto > 0 && x.TipoAjuste == "R" && x.IndicadorFacturacion == "1")
                 .Sum(x => Math.Round(x.Monto, 2));
             // Entries whose IndicadorFacturacion is anything but "1", null included, count as
             // exempt. Each amount is rounded to 2 decimals before summing in invoice currency, and
             // the sum is converted once.
-            var descGlobalExento = dto.DescuentosORecargos
+            var recargoGlobalExento = dto.DescuentosORecargos
                 .Where(x => x.Monto > 0 && x.TipoAjuste == "R" && x.IndicadorFacturacion != "1")
                 .Sum(x => Math.Round(x.Monto, 2));
-            var gravadoDescLocal = EcfCurrencyHelper.ToLocal(dto, descGlobalGravado, 2);
-            var exentoDescLocal = EcfCurrencyHelper.ToLocal(dto, descGlobalExento, 2);
+            var gravadoRecargoLocal = EcfCurrencyHelper.ToLocal(dto, recargoGlobalGravado, 2);
+            var exentoRecargoLocal = EcfCurrencyHelper.ToLocal(dto, recargoGlobalExento, 2);
             // Adjustments are added to the line totals, which are then rounded again.
-            totalGravado = Math.Round(totalGravado + gravadoDescLocal, 2);
-            totalExento = Math.Round(totalExento + exentoDescLocal, 2);
-            totalGravadoOtraMoneda = Math.Round(totalGravadoOtraMoneda + descGlobalGravado, 2);
-            totalExentoOtraMoneda = Math.Round(totalExentoOtraMoneda + descGlobalExento, 2);
+            totalGravado = Math.Round(totalGravado + gravadoRecargoLocal, 2);
+            totalExento = Math.Round(totalExento + exentoRecargoLocal, 2);
+            totalGravadoOtraMoneda = Math.Round(totalGravadoOtraMoneda + recargoGlobalGravado, 2);
+            totalExentoOtraMoneda = Math.Round(totalExentoOtraMoneda + recargoGlobalExento, 2);
             var itbisCargosDOP = EcfCurrencyHelper.ToLocal(dto, dto.MontoItbisCargos, 2);
             var itbisCargosOtraMoneda = EcfCurrencyHelper.RoundForeign(dto.MontoItbisCargos, 2);
             // ITBIS on charges is added to the line ITBIS in both currencies.
-            var totalITBISMaximo = Math.Round(totalITBIS + itbisCargosDOP, 2);
-            var totalITBISMaximoOtraMoneda = Math.Round(totalITBISOtraMoneda + itbisCargosOtraMoneda, 2);
+            var totalITBISConCargos = Math.Round(totalITBIS + itbisCargosDOP, 2);
+            var totalITBISConCargosOtraMoneda = Math.Round(totalITBISOtraMoneda + itbisCargosOtraMoneda, 2);
 
             // The adjustments list is assigned only when it has entries.
-            if (descuentosGlobales.Count > 0) ecf.DescuentosORecargos = descuentosGlobales;
+            if (recargosGlobales.Count > 0) ecf.DescuentosORecargos = recargosGlobales;
 
             // All taxed amount is reported under the 18% bracket, and ITBIS1 is null when total
             // ITBIS is zero. MontoTotal is taxed + exempt + ITBIS, for example 100.00 + 900.00 +
@@ -272,10 +272,10 @@ namespace Ecf.EcfHelper
                 MontoGravadoTotal = Math.Round(totalGravado, 2),
                 MontoGravadoI1 = Math.Round(totalGravado, 2),
                 MontoExento = Math.Round(totalExento, 2),
-                ITBIS1 = totalITBISMaximo > 0 ? "18" : null,
-                TotalITBIS = totalITBISMaximo,
-                TotalITBIS1 = totalITBISMaximo,
-                MontoTotal = Math.Round(totalGravado + totalExento + totalITBISMaximo, 2)
+                ITBIS1 = totalITBISConCargos > 0 ? "18" : null,
+                TotalITBIS = totalITBISConCargos,
+                TotalITBIS1 = totalITBISConCargos,
+                MontoTotal = Math.Round(totalGravado + totalExento + totalITBISConCargos, 2)
             };
 
             if (foreign)
@@ -295,10 +295,10 @@ namespace Ecf.EcfHelper
                     MontoGravadoTotalOtraMoneda = totalGravadoOtraMoneda,
                     MontoGravado1OtraMoneda = totalGravadoOtraMoneda,
                     MontoExentoOtraMoneda = totalExentoOtraMoneda,
-                    TotalITBISOtraMoneda = totalITBISMaximoOtraMoneda,
-                    TotalITBIS1OtraMoneda = totalITBISMaximoOtraMoneda,
+                    TotalITBISOtraMoneda = totalITBISConCargosOtraMoneda,
+                    TotalITBIS1OtraMoneda = totalITBISConCargosOtraMoneda,
                     MontoTotalOtraMoneda = Math.Round(totalGravadoOtraMoneda + totalExentoOtraMoneda +
-                        totalITBISMaximoOtraMoneda, 2, MidpointRounding.AwayFromZero)
+                        totalITBISConCargosOtraMoneda, 2, MidpointRounding.AwayFromZero)
                 };
             }
 

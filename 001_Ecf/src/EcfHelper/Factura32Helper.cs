@@ -91,7 +91,7 @@ namespace Ecf.EcfHelper
             {
                 // Quantity is rounded to 2 decimals first, so the amounts below agree with the
                 // quantity written to the XML.
-                var cantidadLocal = Math.Round(d.Cantidad, 2);
+                var cantidad = Math.Round(d.Cantidad, 2);
                 // Las líneas del E31/E32 no deben contradecir MontoItem: el precio puede tener más decimales,
                 // pero su producto redondeado debe cuadrar con la línea ya validada en el ERP.
                 var precioOtraMoneda = EcfCurrencyHelper.RoundForeign(d.Precio, 4);
@@ -104,11 +104,11 @@ namespace Ecf.EcfHelper
                 // result is rounded again before Net. No construction rate is passed. Example: 3 ×
                 // 10.3333 gives 31.00, less 1.00 gives 30.00.
                 var montoItemFactura = EcfLineAmounts.Net(dto, d,
-                    Math.Round(Math.Round(cantidadLocal * precioLocal, 2) - descuentoLocal + recargoLocal, 2), null);
+                    Math.Round(Math.Round(cantidad * precioLocal, 2) - descuentoLocal + recargoLocal, 2), null);
                 // A stored line amount is used when present. This value stays unrounded here and
                 // is rounded to 2 decimals wherever it is used, so the line detail and the totals
                 // see the same figure.
-                var montoItemOtra = d.MontoItemGuardado ?? (cantidadLocal * precioOtraMoneda - descuentoOtraMoneda + recargoOtraMoneda);
+                var montoItemOtra = d.MontoItemGuardado ?? (cantidad * precioOtraMoneda - descuentoOtraMoneda + recargoOtraMoneda);
 
                 // Lines with zero or negative ITBIS are exempt.
                 var indFact = d.Itbis > 0
@@ -121,7 +121,7 @@ namespace Ecf.EcfHelper
                     IndicadorFacturacion = indFact,
                     NombreItem = d.Producto,
                     IndicadorBienoServicio = IndicadorBienoServicioType.Item1,
-                    CantidadItem = cantidadLocal,
+                    CantidadItem = cantidad,
                     PrecioUnitarioItem = precioLocal,
                     MontoItem = montoItemFactura,
                     DescuentoMonto = d.Descuento,
@@ -185,31 +185,31 @@ namespace Ecf.EcfHelper
 
             // Uses the same filter as the sums below (positive amount, adjustment type "R"), so
             // the listed entries and the totals cover the same adjustments.
-            var descuentosGlobales = BuildDescuentosORecargos(dto);
+            var recargosGlobales = BuildDescuentosORecargos(dto);
             // Totales globales. En factura extranjera, el XML permanece en
             // DOP; la segunda moneda utiliza los montos redondeados.
-            var descGlobalGravado = dto.DescuentosORecargos
+            var recargoGlobalGravado = dto.DescuentosORecargos
                 .Where(x => x.Monto > 0 && x.TipoAjuste == "R" && x.IndicadorFacturacion == "1")
                 .Sum(x => Math.Round(x.Monto, 2));
             // Entries whose IndicadorFacturacion is anything but "1", null included, count as
             // exempt. Each amount is rounded before summing in invoice currency, and the sum is
             // converted once.
-            var descGlobalExento = dto.DescuentosORecargos
+            var recargoGlobalExento = dto.DescuentosORecargos
                 .Where(x => x.Monto > 0 && x.TipoAjuste == "R" && x.IndicadorFacturacion != "1")
                 .Sum(x => Math.Round(x.Monto, 2));
-            var gravadoDescLocal = EcfCurrencyHelper.ToLocal(dto, descGlobalGravado, 2);
-            var exentoDescLocal = EcfCurrencyHelper.ToLocal(dto, descGlobalExento, 2);
-            totalGravado = Math.Round(totalGravado + gravadoDescLocal, 2);
-            totalExento = Math.Round(totalExento + exentoDescLocal, 2);
-            totalGravadoOtraMoneda = Math.Round(totalGravadoOtraMoneda + descGlobalGravado, 2);
-            totalExentoOtraMoneda = Math.Round(totalExentoOtraMoneda + descGlobalExento, 2);
+            var gravadoRecargoLocal = EcfCurrencyHelper.ToLocal(dto, recargoGlobalGravado, 2);
+            var exentoRecargoLocal = EcfCurrencyHelper.ToLocal(dto, recargoGlobalExento, 2);
+            totalGravado = Math.Round(totalGravado + gravadoRecargoLocal, 2);
+            totalExento = Math.Round(totalExento + exentoRecargoLocal, 2);
+            totalGravadoOtraMoneda = Math.Round(totalGravadoOtraMoneda + recargoGlobalGravado, 2);
+            totalExentoOtraMoneda = Math.Round(totalExentoOtraMoneda + recargoGlobalExento, 2);
             var itbisCargosDOP = EcfCurrencyHelper.ToLocal(dto, dto.MontoItbisCargos, 2);
             var itbisCargosOtraMoneda = EcfCurrencyHelper.RoundForeign(dto.MontoItbisCargos, 2);
             // ITBIS on charges is added to the line ITBIS in both currencies.
-            var totalITBISMaximo = Math.Round(totalITBIS + itbisCargosDOP, 2);
-            var totalITBISMaximoOtraMoneda = Math.Round(totalITBISOtraMoneda + itbisCargosOtraMoneda, 2);
+            var totalITBISConCargos = Math.Round(totalITBIS + itbisCargosDOP, 2);
+            var totalITBISConCargosOtraMoneda = Math.Round(totalITBISOtraMoneda + itbisCargosOtraMoneda, 2);
 
-            if (descuentosGlobales.Count > 0) ecf.DescuentosORecargos = descuentosGlobales;
+            if (recargosGlobales.Count > 0) ecf.DescuentosORecargos = recargosGlobales;
 
             // All taxed amount goes under the 18% bracket, and ITBIS1 is null when total ITBIS is
             // zero. MontoTotal is taxed + exempt + ITBIS.
@@ -218,10 +218,10 @@ namespace Ecf.EcfHelper
                 MontoGravadoTotal = Math.Round(totalGravado, 2),
                 MontoGravadoI1 = Math.Round(totalGravado, 2),
                 MontoExento = Math.Round(totalExento, 2),
-                ITBIS1 = totalITBISMaximo > 0 ? "18" : null,
-                TotalITBIS = totalITBISMaximo,
-                TotalITBIS1 = totalITBISMaximo,
-                MontoTotal = Math.Round(totalGravado + totalExento + totalITBISMaximo, 2)
+                ITBIS1 = totalITBISConCargos > 0 ? "18" : null,
+                TotalITBIS = totalITBISConCargos,
+                TotalITBIS1 = totalITBISConCargos,
+                MontoTotal = Math.Round(totalGravado + totalExento + totalITBISConCargos, 2)
             };
 
             if (foreign)
@@ -239,10 +239,10 @@ namespace Ecf.EcfHelper
                     MontoGravadoTotalOtraMoneda = totalGravadoOtraMoneda,
                     MontoGravado1OtraMoneda = totalGravadoOtraMoneda,
                     MontoExentoOtraMoneda = totalExentoOtraMoneda,
-                    TotalITBISOtraMoneda = totalITBISMaximoOtraMoneda,
-                    TotalITBIS1OtraMoneda = totalITBISMaximoOtraMoneda,
+                    TotalITBISOtraMoneda = totalITBISConCargosOtraMoneda,
+                    TotalITBIS1OtraMoneda = totalITBISConCargosOtraMoneda,
                     MontoTotalOtraMoneda = Math.Round(totalGravadoOtraMoneda + totalExentoOtraMoneda +
-                        totalITBISMaximoOtraMoneda, 2, MidpointRounding.AwayFromZero)
+                        totalITBISConCargosOtraMoneda, 2, MidpointRounding.AwayFromZero)
                 };
             }
 

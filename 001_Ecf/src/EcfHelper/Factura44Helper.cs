@@ -82,7 +82,6 @@ public class Factura44Helper : NcfHelperBase
         var items = new List<ECFItem>();
         decimal montoExento = 0;
         int lineNumber = 1;
-        int lineCount = 0;  // Contador de líneas
 
         foreach (var det in dto.Detalle)
         {
@@ -152,7 +151,6 @@ public class Factura44Helper : NcfHelperBase
             items.Add(item);
             // Every line adds to the exempt total, negative ones included.
             montoExento += monto;
-            lineCount++;
             lineNumber++;
         }
 

@@ -77,7 +77,6 @@ public class Factura45Helper
         // Detalle
         var items = new List<ECFItem>();
         int lineNumber = 1;
-        int lineCount = 0;  // Contador de líneas
         decimal montoGravado = 0;  // Total de líneas gravadas sin ITBIS
         decimal montoItbis = 0;    // Total ITBIS
 
@@ -150,7 +149,6 @@ public class Factura45Helper
             {
                 montoGravado += montoBase;
                 montoItbis += itbis;
-                lineCount++;
             }
             lineNumber++;
         }

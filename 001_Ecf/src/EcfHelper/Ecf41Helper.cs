@@ -1,5 +1,4 @@
 using Ecf.Catalogs;
-using Ecf.Config;
 using Ecf.DGII.Ncf41;
 using Ecf.Models;
 using System.Xml;
@@ -33,8 +32,6 @@ namespace Ecf.EcfHelper
             var originalExempt = dto.Exento;
             var originalItbis = dto.MontoItbis;
             var originalDiscount = dto.MontoDescuento;
-            _ = dto.IsrRetenido;
-            _ = dto.ItbisRetenido;
 
             if (isForeignCurrency)
             {
@@ -146,7 +143,7 @@ namespace Ecf.EcfHelper
                 });
             }
 
-            ecf.DetallesItems = items.ToList();
+            ecf.DetallesItems = items;
 
             ecf.Encabezado.Totales.MontoGravadoI1 = Math.Round(dto.Gravado, 2);
             ecf.Encabezado.Totales.MontoGravadoTotal = Math.Round(dto.Gravado, 2);
