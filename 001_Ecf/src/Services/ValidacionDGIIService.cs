@@ -17,7 +17,6 @@ public class ValidacionDGIIService
       private string ambienteDgii;
       public object ValidSeedXml { get; private set; }
       public string SeedXml { get; private set; }
-      private string LastError;
 
       public ValidacionDGIIService(HttpClient httpClient, IConfiguration configuration)
       {

@@ -198,61 +198,51 @@ public class ECFEncabezadoTotales
 
     public bool ShouldSerializeMontoGravadoI2()
     {
-        _ = MontoGravadoI2;
         return MontoGravadoI2 > 0;
     }
 
     public bool ShouldSerializeMontoGravadoI3()
     {
-        _ = MontoGravadoI3;
         return MontoGravadoI3 > 0;
     }
 
     public bool ShouldSerializeTotalITBIS2()
     {
-        _ = TotalITBIS2;
         return TotalITBIS2 > 0;
     }
 
     public bool ShouldSerializeTotalITBIS3()
     {
-        _ = TotalITBIS3;
         return TotalITBIS3 > 0;
     }
 
     public bool ShouldSerializeMontoPeriodo()
     {
-        _ = MontoPeriodo;
         return MontoPeriodo > 0;
     }
 
     public bool ShouldSerializeSaldoAnterior()
     {
-        _ = SaldoAnterior;
         return SaldoAnterior > 0;
     }
 
     public bool ShouldSerializeMontoAvancePago()
     {
-        _ = MontoAvancePago;
         return MontoAvancePago > 0;
     }
 
     public bool ShouldSerializeValorPagar()
     {
-        _ = ValorPagar;
         return ValorPagar > 0;
     }
 
     public bool ShouldSerializeTotalITBISPercepcion()
     {
-        _ = TotalITBISPercepcion;
         return TotalITBISPercepcion > 0;
     }
 
     public bool ShouldSerializeTotalISRPercepcion()
     {
-        _ = TotalISRPercepcion;
         return TotalISRPercepcion > 0;
     }
 }

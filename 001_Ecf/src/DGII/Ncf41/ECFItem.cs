@@ -180,13 +180,11 @@ public class ECFItem
 
     public bool ShouldSerializeDescuentoMonto()
     {
-        _ = DescuentoMonto;
         return DescuentoMonto > 0;
     }
 
     public bool ShouldSerializeRecargoMonto()
     {
-        _ = RecargoMonto;
         return RecargoMonto > 0;
     }
 }

@@ -94,12 +94,12 @@ namespace Ecf.DGII.Ncf47
             }
         }
 
-        public bool ShouldSerializeMontoPeriodo() { decimal value = MontoPeriodo; return value > 0; }
+        public bool ShouldSerializeMontoPeriodo() { return MontoPeriodo > 0; }
 
-        public bool ShouldSerializeSaldoAnterior() { decimal value = SaldoAnterior; return value > 0; }
+        public bool ShouldSerializeSaldoAnterior() { return SaldoAnterior > 0; }
 
-        public bool ShouldSerializeMontoAvancePago() { decimal value = MontoAvancePago; return value > 0; }
+        public bool ShouldSerializeMontoAvancePago() { return MontoAvancePago > 0; }
 
-        public bool ShouldSerializeValorPagar() { decimal value = ValorPagar; return value > 0; }
+        public bool ShouldSerializeValorPagar() { return ValorPagar > 0; }
     }
 }

@@ -182,7 +182,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoGravadoI2() {
-        MontoGravadoI2.ToString();
         return MontoGravadoI2 > 0M;
     }
     
@@ -196,7 +195,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoGravadoI3() {
-        MontoGravadoI3.ToString();
         return MontoGravadoI3 > 0M;
     }
     
@@ -273,7 +271,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalITBIS2() {
-        TotalITBIS2.ToString();
         return TotalITBIS2 > 0M;
     }
     
@@ -287,7 +284,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalITBIS3() {
-        TotalITBIS3.ToString();
         return TotalITBIS3 > 0M;
     }
     
@@ -301,7 +297,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoImpuestoAdicional() {
-        MontoImpuestoAdicional.ToString();
         return MontoImpuestoAdicional > 0M;
     }
     
@@ -339,7 +334,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoNoFacturable() {
-        MontoNoFacturable.ToString();
         return MontoNoFacturable > 0M;
     }
     
@@ -353,7 +347,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoPeriodo() {
-        MontoPeriodo.ToString();
         return MontoPeriodo > 0M;
     }
     
@@ -367,7 +360,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeSaldoAnterior() {
-        SaldoAnterior.ToString();
         return SaldoAnterior > 0M;
     }
     
@@ -381,7 +373,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeMontoAvancePago() {
-        MontoAvancePago.ToString();
         return MontoAvancePago > 0M;
     }
     
@@ -395,7 +386,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeValorPagar() {
-        ValorPagar.ToString();
         return ValorPagar > 0M;
     }
     
@@ -409,7 +399,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalITBISRetenido() {
-        TotalITBISRetenido.ToString();
         return TotalITBISRetenido > 0M;
     }
     
@@ -423,7 +412,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalISRRetencion() {
-        TotalISRRetencion.ToString();
         return TotalISRRetencion > 0M;
     }
     
@@ -437,7 +425,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalITBISPercepcion() {
-        TotalITBISPercepcion.ToString();
         return TotalITBISPercepcion > 0M;
     }
     
@@ -451,7 +438,6 @@ public partial class ECFEncabezadoTotales {
         }
     }
     public bool ShouldSerializeTotalISRPercepcion() {
-        TotalISRPercepcion.ToString();
         return TotalISRPercepcion > 0M;
     }
 }
@@ -583,7 +569,6 @@ public partial class ECFEncabezadoOtraMoneda {
         }
     }
     public bool ShouldSerializeTipoCambio() {
-        TipoCambio.ToString();
         return TipoCambio > 0M;
     }
     
@@ -687,7 +672,6 @@ public partial class ECFEncabezadoOtraMoneda {
         }
     }
     public bool ShouldSerializeMontoImpuestoAdicionalOtraMoneda() {
-        MontoImpuestoAdicionalOtraMoneda.ToString();
         return MontoImpuestoAdicionalOtraMoneda > 0M;
     }
     

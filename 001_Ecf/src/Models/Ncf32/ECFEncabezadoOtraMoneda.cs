@@ -21,7 +21,6 @@ namespace Ecf.Models.Ncf32 {
         private decimal _totalITBIS1OtraMoneda;
         private decimal _totalITBIS2OtraMoneda;
         private decimal _totalITBIS3OtraMoneda;
-        private decimal _montoImpuestoAdicionalOtraMoneda;
         private List<ECFEncabezadoOtraMonedaImpuestoAdicionalOtraMoneda> _impuestosAdicionalesOtraMoneda;
         private decimal _montoTotalOtraMoneda;
         public ECFEncabezadoOtraMoneda() {

@@ -22,7 +22,6 @@ namespace Ecf.Models.Ncf32 {
         private decimal _totalITBIS1;
         private decimal _totalITBIS2;
         private decimal _totalITBIS3;
-        private decimal _montoImpuestoAdicional;
         private List<ECFEncabezadoTotalesImpuestoAdicional> _impuestosAdicionales;
         private decimal _montoTotal;
         private decimal _montoNoFacturable;

@@ -148,7 +148,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeUnidadMedida() { var _ = UnidadMedida; return (int)UnidadMedida > 0; }
+        public bool ShouldSerializeUnidadMedida() { return UnidadMedida > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -164,7 +164,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeCantidadReferencia() { var _ = CantidadReferencia; return CantidadReferencia > 0; }
+        public bool ShouldSerializeCantidadReferencia() { return CantidadReferencia > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -180,7 +180,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeUnidadReferencia() { var _ = UnidadReferencia; return (int)UnidadReferencia > 0; }
+        public bool ShouldSerializeUnidadReferencia() { return UnidadReferencia > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute()]
@@ -213,7 +213,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeGradosAlcohol() { var _ = GradosAlcohol; return GradosAlcohol > 0; }
+        public bool ShouldSerializeGradosAlcohol() { return GradosAlcohol > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -229,7 +229,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializePrecioUnitarioReferencia() { var _ = PrecioUnitarioReferencia; return PrecioUnitarioReferencia > 0; }
+        public bool ShouldSerializePrecioUnitarioReferencia() { return PrecioUnitarioReferencia > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -301,7 +301,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeDescuentoMonto() { var _ = DescuentoMonto; return DescuentoMonto > 0; }
+        public bool ShouldSerializeDescuentoMonto() { return DescuentoMonto > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute()]
@@ -860,7 +860,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubTotalMontoGravadoI2() { var _ = SubTotalMontoGravadoI2; return SubTotalMontoGravadoI2 > 0; }
+        public bool ShouldSerializeSubTotalMontoGravadoI2() { return SubTotalMontoGravadoI2 > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -876,7 +876,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubTotalMontoGravadoI3() { var _ = SubTotalMontoGravadoI3; return SubTotalMontoGravadoI3 > 0; }
+        public bool ShouldSerializeSubTotalMontoGravadoI3() { return SubTotalMontoGravadoI3 > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -920,7 +920,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubTotaITBIS2() { var _ = SubTotaITBIS2; return SubTotaITBIS2 > 0; }
+        public bool ShouldSerializeSubTotaITBIS2() { return SubTotaITBIS2 > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -936,7 +936,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubTotaITBIS3() { var _ = SubTotaITBIS3; return SubTotaITBIS3 > 0; }
+        public bool ShouldSerializeSubTotaITBIS3() { return SubTotaITBIS3 > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -1349,7 +1349,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubtotalImpuestoAdicionalPagina() { var _ = SubtotalImpuestoAdicionalPagina; return SubtotalImpuestoAdicionalPagina > 0; }
+        public bool ShouldSerializeSubtotalImpuestoAdicionalPagina() { return SubtotalImpuestoAdicionalPagina > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -1415,7 +1415,7 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubtotalImpuestoSelectivoConsumoEspecificoPagina() { var _ = SubtotalImpuestoSelectivoConsumoEspecificoPagina; return SubtotalImpuestoSelectivoConsumoEspecificoPagina > 0; }
+        public bool ShouldSerializeSubtotalImpuestoSelectivoConsumoEspecificoPagina() { return SubtotalImpuestoSelectivoConsumoEspecificoPagina > 0; }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute()]
@@ -1428,6 +1428,6 @@ namespace Ecf.Models.Ncf32
             }
         }
 
-        public bool ShouldSerializeSubtotalOtrosImpuesto() { var _ = SubtotalOtrosImpuesto; return SubtotalOtrosImpuesto > 0; }
+        public bool ShouldSerializeSubtotalOtrosImpuesto() { return SubtotalOtrosImpuesto > 0; }
     }
 }

@@ -1,4 +1,3 @@
-using Ecf.Models.Ncf45;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

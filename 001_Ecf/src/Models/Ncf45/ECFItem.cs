@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Serialization;
 using System.Collections.Generic;
 
 
@@ -555,21 +554,21 @@ public partial class ECFItem {
 
     public bool ShouldSerializeTablaCodigosItem() => TablaCodigosItem is { Count: > 0 };
 
-    public bool ShouldSerializeCantidadReferencia() { var _ = CantidadReferencia; return CantidadReferencia > 0m; }
+    public bool ShouldSerializeCantidadReferencia() { return CantidadReferencia > 0m; }
 
-    public bool ShouldSerializeUnidadReferencia() { var _ = UnidadReferencia; return UnidadReferencia > 0; }
+    public bool ShouldSerializeUnidadReferencia() { return UnidadReferencia > 0; }
 
     public bool ShouldSerializeTablaSubcantidad() => TablaSubcantidad is { Count: > 0 };
 
-    public bool ShouldSerializeGradosAlcohol() { var _ = GradosAlcohol; return GradosAlcohol > 0m; }
+    public bool ShouldSerializeGradosAlcohol() { return GradosAlcohol > 0m; }
 
-    public bool ShouldSerializePrecioUnitarioReferencia() { var _ = PrecioUnitarioReferencia; return PrecioUnitarioReferencia > 0m; }
+    public bool ShouldSerializePrecioUnitarioReferencia() { return PrecioUnitarioReferencia > 0m; }
 
     public bool ShouldSerializeTablaSubDescuento() => TablaSubDescuento is { Count: > 0 };
 
-    public bool ShouldSerializeDescuentoMonto() { var _ = DescuentoMonto; return DescuentoMonto > 0m; }
+    public bool ShouldSerializeDescuentoMonto() { return DescuentoMonto > 0m; }
 
-    public bool ShouldSerializeRecargoMonto() { var _ = RecargoMonto; return RecargoMonto > 0m; }
+    public bool ShouldSerializeRecargoMonto() { return RecargoMonto > 0m; }
 }
 
 [GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]

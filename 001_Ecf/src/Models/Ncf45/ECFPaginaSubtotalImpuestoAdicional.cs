@@ -1,4 +1,3 @@
-using Ecf.Models.Ncf44;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -345,7 +345,6 @@ public partial class RFCEEncabezadoTotales {
     
     /// <remarks/>
     public bool ShouldSerializeMontoImpuestoAdicional() {
-        decimal _ = MontoImpuestoAdicional;
         return MontoImpuestoAdicional > 0;
     }
         

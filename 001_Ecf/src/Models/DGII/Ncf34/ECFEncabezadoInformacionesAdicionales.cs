@@ -194,7 +194,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeVolumenBulto()
         {
-            _ = this.VolumenBulto;
             return this.VolumenBulto > 0;
         }
     }

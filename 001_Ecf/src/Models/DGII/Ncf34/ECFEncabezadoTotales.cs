@@ -375,7 +375,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoImpuestoAdicional()
         {
-            _ = this.MontoImpuestoAdicional;
             return this.MontoImpuestoAdicional > 0;
         }
 
@@ -395,7 +394,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoGravadoI2()
         {
-            _ = this.MontoGravadoI2;
             return this.MontoGravadoI2 > 0;
         }
 
@@ -405,7 +403,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoGravadoI3()
         {
-            _ = this.MontoGravadoI3;
             return this.MontoGravadoI3 > 0;
         }
 
@@ -415,7 +412,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeTotalITBIS2()
         {
-            _ = this.TotalITBIS2;
             return this.TotalITBIS2 > 0;
         }
 
@@ -425,7 +421,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeTotalITBIS3()
         {
-            _ = this.TotalITBIS3;
             return this.TotalITBIS3 > 0;
         }
 
@@ -435,7 +430,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoNoFacturable()
         {
-            _ = this.MontoNoFacturable;
             return this.MontoNoFacturable > 0;
         }
 
@@ -445,7 +439,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoPeriodo()
         {
-            _ = this.MontoPeriodo;
             return this.MontoPeriodo > 0;
         }
 
@@ -455,7 +448,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeSaldoAnterior()
         {
-            _ = this.SaldoAnterior;
             return this.SaldoAnterior > 0;
         }
 
@@ -465,7 +457,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeMontoAvancePago()
         {
-            _ = this.MontoAvancePago;
             return this.MontoAvancePago > 0;
         }
 
@@ -475,7 +466,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeValorPagar()
         {
-            _ = this.ValorPagar;
             return this.ValorPagar > 0;
         }
 
@@ -485,7 +475,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeTotalITBISPercepcion()
         {
-            _ = this.TotalITBISPercepcion;
             return this.TotalITBISPercepcion > 0;
         }
 
@@ -495,7 +484,6 @@ namespace Ecf.Models.DGII.Ncf34
         /// </summary>
         public bool ShouldSerializeTotalISRPercepcion()
         {
-            _ = this.TotalISRPercepcion;
             return this.TotalISRPercepcion > 0;
         }
     }

@@ -356,7 +356,7 @@ public class ECFItem {
     public bool ShouldSerializeUnidadReferencia()
     {
         // Serialize if it has been explicitly set to a known unit (non-zero enum value)
-        return UnidadReferencia != default && (int)UnidadReferencia > 0;
+        return UnidadReferencia > 0;
     }
 
     public bool ShouldSerializeTablaSubcantidad()
