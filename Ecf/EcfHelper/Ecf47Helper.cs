@@ -24,31 +24,31 @@ namespace Ecf.EcfHelper
 
             EcfCurrencyHelper.Validate(dto.Moneda, dto.Tasa);
             var isForeignCurrency = EcfCurrencyHelper.IsForeignCurrency(dto.Moneda);
-            // localExempt is the amount in dto.Moneda. It is Gravado alone when Exento is not
-            // positive and Gravado is, and Exento plus Gravado otherwise. foreignExempt is that
-            // amount after ToLocal, so it holds pesos. The item price uses foreignExempt, while
-            // OtraMoneda gets localExempt.
-            var localExempt = R2(
+            // originalExempt is the amount in dto.Moneda. It is Gravado alone when Exento is not
+            // positive and Gravado is, and Exento plus Gravado otherwise. localExempt is that
+            // amount after ToLocal, so it holds pesos. The item price uses localExempt, while
+            // OtraMoneda gets originalExempt.
+            var originalExempt = R2(
                 dto.Exento <= 0m && dto.Gravado > 0m
                     ? dto.Gravado
                     : dto.Exento + dto.Gravado);
-            var foreignExempt = EcfCurrencyHelper.ToLocal(
+            var localExempt = EcfCurrencyHelper.ToLocal(
                 dto.Moneda,
                 dto.Tasa,
-                localExempt);
-            var localDiscount = R2(dto.MontoDescuento);
-            // The discount is capped at localExempt, in the same currency.
-            if (localDiscount > localExempt) localDiscount = localExempt;
+                originalExempt);
+            var originalDiscount = R2(dto.MontoDescuento);
+            // The discount is capped at originalExempt, in the same currency.
+            if (originalDiscount > originalExempt) originalDiscount = originalExempt;
             // Only a foreign receipt reports the discount (DescuentoOtraMoneda), so only there it
             // is taken off the item amount and the totals, in both currencies.
-            var localNet = isForeignCurrency ? localExempt - localDiscount : localExempt;
+            var originalNet = isForeignCurrency ? originalExempt - originalDiscount : originalExempt;
 
             var item = new ECFItem
             {
                 NumeroLinea = "1",
                 CantidadItem = 1.0M,
-                PrecioUnitarioItem = R2(foreignExempt),
-                MontoItem = EcfCurrencyHelper.ToLocal(dto.Moneda, dto.Tasa, localNet),
+                PrecioUnitarioItem = R2(localExempt),
+                MontoItem = EcfCurrencyHelper.ToLocal(dto.Moneda, dto.Tasa, originalNet),
                 DescripcionItem = dto.Concepto,
                 NombreItem = dto.Concepto,
                 IndicadorBienoServicio = IndicadorBienoServicioType.Item2,
@@ -64,10 +64,10 @@ namespace Ecf.EcfHelper
             {
                 item.OtraMonedaDetalle = new ECFItemOtraMonedaDetalle()
                 {
-                    PrecioOtraMoneda = localExempt,
-                    DescuentoOtraMoneda = localDiscount,
+                    PrecioOtraMoneda = originalExempt,
+                    DescuentoOtraMoneda = originalDiscount,
                     RecargoOtraMoneda = 0m,
-                    MontoItemOtraMoneda = localNet,
+                    MontoItemOtraMoneda = originalNet,
                 };
             }
 
@@ -123,8 +123,8 @@ namespace Ecf.EcfHelper
                 {
                     TipoMoneda = Enum.Parse<TipoMonedaType>(EcfCurrencyHelper.NormalizeIsoCode(dto.Moneda)),
                     TipoCambio = dto.Tasa,
-                    MontoExentoOtraMoneda = localNet,
-                    MontoTotalOtraMoneda = localNet,
+                    MontoExentoOtraMoneda = originalNet,
+                    MontoTotalOtraMoneda = originalNet,
                 };
             }
 
