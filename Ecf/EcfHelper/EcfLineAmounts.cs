@@ -41,9 +41,9 @@ public static class EcfLineAmounts
         var itemId = string.IsNullOrWhiteSpace(line.ProductoId)
             ? line.Producto
             : line.ProductoId;
-        var differenceLocal = Math.Abs(saved - calculatedNet);
+        var differenceInvoice = Math.Abs(saved - calculatedNet);
         // Six decimals keep the peso difference unrounded for the 0.50 tolerance check.
-        var differenceDop = EcfCurrencyHelper.ToLocal(invoice, differenceLocal, 6);
+        var differenceDop = EcfCurrencyHelper.ToLocal(invoice, differenceInvoice, 6);
 
         if (saved < 0m || saved != decimal.Round(saved, 2))
             throw new EcfLineAmountException(
@@ -51,7 +51,7 @@ public static class EcfLineAmounts
 
         // Throws only when the difference exceeds 0.01 in the invoice currency, exceeds 0.50
         // pesos, and the saved amount also fails the tax-inclusive check.
-        if (differenceLocal > 0.01m && differenceDop > NetLineToleranceDop
+        if (differenceInvoice > 0.01m && differenceDop > NetLineToleranceDop
                                     && !MatchesSavedInvoiceCalculation(
                                         line,
                                         saved,
